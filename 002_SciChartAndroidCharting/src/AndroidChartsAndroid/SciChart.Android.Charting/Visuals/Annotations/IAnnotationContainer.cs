@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+using SciChart.Charting.Themes;
+using SciChart.Core;
+using SciChart.Core.Framework;
+
+namespace SciChart.Charting.Visuals.Annotations
+{
+	[Register ("com/scichart/charting/visuals/annotations/IAnnotationContainer", "", "SciChart.Charting.Visuals.Annotations.IAnnotationContainerInvoker")]
+	public interface IAnnotationContainer : IJavaObject, IDisposable, IThemeable, global::SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement
+	{
+
+		[Register ("makeInvisible", "()V", "GetMakeInvisibleHandler:SciChart.Charting.Visuals.Annotations.IAnnotationContainerInvoker, SciChart.Android.Charting")]
+		void MakeInvisible ();
+
+		[Register ("makeVisible", "()V", "GetMakeVisibleHandler:SciChart.Charting.Visuals.Annotations.IAnnotationContainerInvoker, SciChart.Android.Charting")]
+		void MakeVisible ();
+
+		[Register ("onAnnotationSelected", "()V", "GetOnAnnotationSelectedHandler:SciChart.Charting.Visuals.Annotations.IAnnotationContainerInvoker, SciChart.Android.Charting")]
+		void OnAnnotationSelected ();
+
+		[Register ("onAnnotationUnselected", "()V", "GetOnAnnotationUnselectedHandler:SciChart.Charting.Visuals.Annotations.IAnnotationContainerInvoker, SciChart.Android.Charting")]
+		void OnAnnotationUnselected ();
+
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+
+namespace SciChart.Charting.Visuals
+{
+    public class RenderableSeriesDrasticallyChangedEventArgs : EventArgs
+    {
+        private ISciChartSurface surface;
+
+        /// <summary>
+        /// Constructs an instance of the RenderableSeriesDrasticallyChangedEventArgs
+        /// </summary>
+        /// <param name="surface">An <see cref="ISciChartSurface" /> to which render surface the event refers</param>
+        public RenderableSeriesDrasticallyChangedEventArgs(ISciChartSurface surface)
+        {
+            this.surface = surface;
+        }
+
+        /// <summary>
+        /// An <see cref="ISciChartSurface" /> to which render surface the event refers
+        /// </summary>
+        public ISciChartSurface Surface
+        {
+            get
+            {
+                return this.surface;
+            }
+        }
+    }
+}

@@ -1,0 +1,1476 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+using Android.Runtime;
+
+namespace SciChart.Charting.Model.DataSeries {
+	/// <java-name>com/scichart/charting/model/dataSeries/IXyDataSeries</java-name>
+	[global::Android.Runtime.Register ("com/scichart/charting/model/dataSeries/IXyDataSeries", DoNotGenerateAcw=true)]
+	internal class IXyDataSeriesInvoker : global::Java.Lang.Object, global::SciChart.Charting.Model.DataSeries.IXyDataSeries, global::SciChart.Charting.Model.DataSeries.IXyDataSeriesValues {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/scichart/charting/model/dataSeries/IXyDataSeries");
+
+		IntPtr class_ref;
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IXyDataSeriesInvoker); }
+		}
+
+		public static new global::SciChart.Charting.Model.DataSeries.IXyDataSeries GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.scichart.charting.model.dataSeries.IXyDataSeries"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IXyDataSeriesInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		static Delegate GetAppend_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_Handler ()
+		{
+			if (cb_append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ == null)
+				cb_append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_Append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_);
+			return cb_append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		}
+
+		static void n_Append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ (IntPtr jnienv, IntPtr native__this, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Core.Model.IValues p0 = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.IValues> (native_xValues, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Core.Model.IValues p1 = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.IValues> (native_yValues, JniHandleOwnership.DoNotTransfer);
+			__this.Append (p0, p1);
+		}
+
+		IntPtr id_append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		public unsafe void Append (global::SciChart.Core.Model.IValues xValues, global::SciChart.Core.Model.IValues yValues)
+		{
+			if (id_append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ == IntPtr.Zero)
+				id_append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ = JNIEnv.GetMethodID (class_ref, "append", "(Lcom/scichart/core/model/IValues;Lcom/scichart/core/model/IValues;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (xValues);
+			__args [1] = new JValue (yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_append_Lcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_, __args);
+		}
+
+		static Delegate cb_append_Ljava_lang_Iterable_Ljava_lang_Iterable_;
+		static Delegate GetAppend_Ljava_lang_Iterable_Ljava_lang_Iterable_Handler ()
+		{
+			if (cb_append_Ljava_lang_Iterable_Ljava_lang_Iterable_ == null)
+				cb_append_Ljava_lang_Iterable_Ljava_lang_Iterable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_Append_Ljava_lang_Iterable_Ljava_lang_Iterable_);
+			return cb_append_Ljava_lang_Iterable_Ljava_lang_Iterable_;
+		}
+
+		static void n_Append_Ljava_lang_Iterable_Ljava_lang_Iterable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IIterable p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (native_xValues, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IIterable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (native_yValues, JniHandleOwnership.DoNotTransfer);
+			__this.Append (p0, p1);
+		}
+
+		IntPtr id_append_Ljava_lang_Iterable_Ljava_lang_Iterable_;
+		public unsafe void Append (global::Java.Lang.IIterable xValues, global::Java.Lang.IIterable yValues)
+		{
+			if (id_append_Ljava_lang_Iterable_Ljava_lang_Iterable_ == IntPtr.Zero)
+				id_append_Ljava_lang_Iterable_Ljava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "append", "(Ljava/lang/Iterable;Ljava/lang/Iterable;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (xValues);
+			__args [1] = new JValue (yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_append_Ljava_lang_Iterable_Ljava_lang_Iterable_, __args);
+		}
+
+		static Delegate cb_append_Ljava_lang_Comparable_Ljava_lang_Comparable_;
+		static Delegate GetAppend_Ljava_lang_Comparable_Ljava_lang_Comparable_Handler ()
+		{
+			if (cb_append_Ljava_lang_Comparable_Ljava_lang_Comparable_ == null)
+				cb_append_Ljava_lang_Comparable_Ljava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_Append_Ljava_lang_Comparable_Ljava_lang_Comparable_);
+			return cb_append_Ljava_lang_Comparable_Ljava_lang_Comparable_;
+		}
+
+		static void n_Append_Ljava_lang_Comparable_Ljava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_x, IntPtr native_y)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (native_x, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (native_y, JniHandleOwnership.DoNotTransfer);
+			__this.Append (p0, p1);
+		}
+
+		IntPtr id_append_Ljava_lang_Comparable_Ljava_lang_Comparable_;
+		public unsafe void Append (global::Java.Lang.IComparable x, global::Java.Lang.IComparable y)
+		{
+			if (id_append_Ljava_lang_Comparable_Ljava_lang_Comparable_ == IntPtr.Zero)
+				id_append_Ljava_lang_Comparable_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "append", "(Ljava/lang/Comparable;Ljava/lang/Comparable;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (x);
+			__args [1] = new JValue (y);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_append_Ljava_lang_Comparable_Ljava_lang_Comparable_, __args);
+		}
+
+		static Delegate cb_append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		static Delegate GetAppend_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_Handler ()
+		{
+			if (cb_append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ == null)
+				cb_append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_Append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_);
+			return cb_append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		}
+
+		static void n_Append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable[] p0 = (global::Java.Lang.IComparable[]) JNIEnv.GetArray (native_xValues, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.IComparable));
+			global::Java.Lang.IComparable[] p1 = (global::Java.Lang.IComparable[]) JNIEnv.GetArray (native_yValues, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.IComparable));
+			__this.Append (p0, p1);
+			if (p0 != null)
+				JNIEnv.CopyArray (p0, native_xValues);
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_yValues);
+		}
+
+		IntPtr id_append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		public unsafe void Append (global::Java.Lang.IComparable[] xValues, global::Java.Lang.IComparable[] yValues)
+		{
+			if (id_append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ == IntPtr.Zero)
+				id_append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "append", "([Ljava/lang/Comparable;[Ljava/lang/Comparable;)V");
+			IntPtr native_xValues = JNIEnv.NewArray (xValues);
+			IntPtr native_yValues = JNIEnv.NewArray (yValues);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_xValues);
+			__args [1] = new JValue (native_yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_append_arrayLjava_lang_Comparable_arrayLjava_lang_Comparable_, __args);
+			if (xValues != null) {
+				JNIEnv.CopyArray (native_xValues, xValues);
+				JNIEnv.DeleteLocalRef (native_xValues);
+			}
+			if (yValues != null) {
+				JNIEnv.CopyArray (native_yValues, yValues);
+				JNIEnv.DeleteLocalRef (native_yValues);
+			}
+		}
+
+		static Delegate cb_insert_ILjava_lang_Comparable_Ljava_lang_Comparable_;
+		static Delegate GetInsert_ILjava_lang_Comparable_Ljava_lang_Comparable_Handler ()
+		{
+			if (cb_insert_ILjava_lang_Comparable_Ljava_lang_Comparable_ == null)
+				cb_insert_ILjava_lang_Comparable_Ljava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_Insert_ILjava_lang_Comparable_Ljava_lang_Comparable_);
+			return cb_insert_ILjava_lang_Comparable_Ljava_lang_Comparable_;
+		}
+
+		static void n_Insert_ILjava_lang_Comparable_Ljava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_x, IntPtr native_y)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (native_x, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (native_y, JniHandleOwnership.DoNotTransfer);
+			__this.Insert (index, p1, p2);
+		}
+
+		IntPtr id_insert_ILjava_lang_Comparable_Ljava_lang_Comparable_;
+		public unsafe void Insert (int index, global::Java.Lang.IComparable x, global::Java.Lang.IComparable y)
+		{
+			if (id_insert_ILjava_lang_Comparable_Ljava_lang_Comparable_ == IntPtr.Zero)
+				id_insert_ILjava_lang_Comparable_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "insert", "(ILjava/lang/Comparable;Ljava/lang/Comparable;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (x);
+			__args [2] = new JValue (y);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_insert_ILjava_lang_Comparable_Ljava_lang_Comparable_, __args);
+		}
+
+		static Delegate cb_insertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		static Delegate GetInsertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_Handler ()
+		{
+			if (cb_insertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ == null)
+				cb_insertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_InsertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_);
+			return cb_insertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		}
+
+		static void n_InsertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ (IntPtr jnienv, IntPtr native__this, int startIndex, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Core.Model.IValues p1 = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.IValues> (native_xValues, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Core.Model.IValues p2 = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.IValues> (native_yValues, JniHandleOwnership.DoNotTransfer);
+			__this.InsertRange (startIndex, p1, p2);
+		}
+
+		IntPtr id_insertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		public unsafe void InsertRange (int startIndex, global::SciChart.Core.Model.IValues xValues, global::SciChart.Core.Model.IValues yValues)
+		{
+			if (id_insertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ == IntPtr.Zero)
+				id_insertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ = JNIEnv.GetMethodID (class_ref, "insertRange", "(ILcom/scichart/core/model/IValues;Lcom/scichart/core/model/IValues;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (startIndex);
+			__args [1] = new JValue (xValues);
+			__args [2] = new JValue (yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_insertRange_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_, __args);
+		}
+
+		static Delegate cb_insertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_;
+		static Delegate GetInsertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_Handler ()
+		{
+			if (cb_insertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_ == null)
+				cb_insertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_InsertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_);
+			return cb_insertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_;
+		}
+
+		static void n_InsertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_ (IntPtr jnienv, IntPtr native__this, int startIndex, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IIterable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (native_xValues, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IIterable p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (native_yValues, JniHandleOwnership.DoNotTransfer);
+			__this.InsertRange (startIndex, p1, p2);
+		}
+
+		IntPtr id_insertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_;
+		public unsafe void InsertRange (int startIndex, global::Java.Lang.IIterable xValues, global::Java.Lang.IIterable yValues)
+		{
+			if (id_insertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_ == IntPtr.Zero)
+				id_insertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "insertRange", "(ILjava/lang/Iterable;Ljava/lang/Iterable;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (startIndex);
+			__args [1] = new JValue (xValues);
+			__args [2] = new JValue (yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_insertRange_ILjava_lang_Iterable_Ljava_lang_Iterable_, __args);
+		}
+
+		static Delegate cb_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		static Delegate GetInsertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_Handler ()
+		{
+			if (cb_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ == null)
+				cb_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_InsertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_);
+			return cb_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		}
+
+		static void n_InsertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, int startIndex, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable[] p1 = (global::Java.Lang.IComparable[]) JNIEnv.GetArray (native_xValues, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.IComparable));
+			global::Java.Lang.IComparable[] p2 = (global::Java.Lang.IComparable[]) JNIEnv.GetArray (native_yValues, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.IComparable));
+			__this.InsertRange (startIndex, p1, p2);
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_xValues);
+			if (p2 != null)
+				JNIEnv.CopyArray (p2, native_yValues);
+		}
+
+		IntPtr id_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		public unsafe void InsertRange (int startIndex, global::Java.Lang.IComparable[] xValues, global::Java.Lang.IComparable[] yValues)
+		{
+			if (id_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ == IntPtr.Zero)
+				id_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "insertRange", "(I[Ljava/lang/Comparable;[Ljava/lang/Comparable;)V");
+			IntPtr native_xValues = JNIEnv.NewArray (xValues);
+			IntPtr native_yValues = JNIEnv.NewArray (yValues);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (startIndex);
+			__args [1] = new JValue (native_xValues);
+			__args [2] = new JValue (native_yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_insertRange_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_, __args);
+			if (xValues != null) {
+				JNIEnv.CopyArray (native_xValues, xValues);
+				JNIEnv.DeleteLocalRef (native_xValues);
+			}
+			if (yValues != null) {
+				JNIEnv.CopyArray (native_yValues, yValues);
+				JNIEnv.DeleteLocalRef (native_yValues);
+			}
+		}
+
+		static Delegate cb_updateRangeXAt_ILcom_scichart_core_model_IValues_;
+		static Delegate GetUpdateRangeXAt_ILcom_scichart_core_model_IValues_Handler ()
+		{
+			if (cb_updateRangeXAt_ILcom_scichart_core_model_IValues_ == null)
+				cb_updateRangeXAt_ILcom_scichart_core_model_IValues_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateRangeXAt_ILcom_scichart_core_model_IValues_);
+			return cb_updateRangeXAt_ILcom_scichart_core_model_IValues_;
+		}
+
+		static void n_UpdateRangeXAt_ILcom_scichart_core_model_IValues_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_xValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Core.Model.IValues p1 = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.IValues> (native_xValues, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateRangeXAt (index, p1);
+		}
+
+		IntPtr id_updateRangeXAt_ILcom_scichart_core_model_IValues_;
+		public unsafe void UpdateRangeXAt (int index, global::SciChart.Core.Model.IValues xValues)
+		{
+			if (id_updateRangeXAt_ILcom_scichart_core_model_IValues_ == IntPtr.Zero)
+				id_updateRangeXAt_ILcom_scichart_core_model_IValues_ = JNIEnv.GetMethodID (class_ref, "updateRangeXAt", "(ILcom/scichart/core/model/IValues;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (xValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeXAt_ILcom_scichart_core_model_IValues_, __args);
+		}
+
+		static Delegate cb_updateRangeXAt_ILjava_lang_Iterable_;
+		static Delegate GetUpdateRangeXAt_ILjava_lang_Iterable_Handler ()
+		{
+			if (cb_updateRangeXAt_ILjava_lang_Iterable_ == null)
+				cb_updateRangeXAt_ILjava_lang_Iterable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateRangeXAt_ILjava_lang_Iterable_);
+			return cb_updateRangeXAt_ILjava_lang_Iterable_;
+		}
+
+		static void n_UpdateRangeXAt_ILjava_lang_Iterable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_xValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IIterable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (native_xValues, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateRangeXAt (index, p1);
+		}
+
+		IntPtr id_updateRangeXAt_ILjava_lang_Iterable_;
+		public unsafe void UpdateRangeXAt (int index, global::Java.Lang.IIterable xValues)
+		{
+			if (id_updateRangeXAt_ILjava_lang_Iterable_ == IntPtr.Zero)
+				id_updateRangeXAt_ILjava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "updateRangeXAt", "(ILjava/lang/Iterable;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (xValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeXAt_ILjava_lang_Iterable_, __args);
+		}
+
+		static Delegate cb_updateRangeXAt_IarrayLjava_lang_Comparable_;
+		static Delegate GetUpdateRangeXAt_IarrayLjava_lang_Comparable_Handler ()
+		{
+			if (cb_updateRangeXAt_IarrayLjava_lang_Comparable_ == null)
+				cb_updateRangeXAt_IarrayLjava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateRangeXAt_IarrayLjava_lang_Comparable_);
+			return cb_updateRangeXAt_IarrayLjava_lang_Comparable_;
+		}
+
+		static void n_UpdateRangeXAt_IarrayLjava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_xValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable[] p1 = (global::Java.Lang.IComparable[]) JNIEnv.GetArray (native_xValues, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.IComparable));
+			__this.UpdateRangeXAt (index, p1);
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_xValues);
+		}
+
+		IntPtr id_updateRangeXAt_IarrayLjava_lang_Comparable_;
+		public unsafe void UpdateRangeXAt (int index, global::Java.Lang.IComparable[] xValues)
+		{
+			if (id_updateRangeXAt_IarrayLjava_lang_Comparable_ == IntPtr.Zero)
+				id_updateRangeXAt_IarrayLjava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "updateRangeXAt", "(I[Ljava/lang/Comparable;)V");
+			IntPtr native_xValues = JNIEnv.NewArray (xValues);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (native_xValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeXAt_IarrayLjava_lang_Comparable_, __args);
+			if (xValues != null) {
+				JNIEnv.CopyArray (native_xValues, xValues);
+				JNIEnv.DeleteLocalRef (native_xValues);
+			}
+		}
+
+		static Delegate cb_updateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		static Delegate GetUpdateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_Handler ()
+		{
+			if (cb_updateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ == null)
+				cb_updateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_UpdateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_);
+			return cb_updateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		}
+
+		static void n_UpdateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Core.Model.IValues p1 = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.IValues> (native_xValues, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Core.Model.IValues p2 = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.IValues> (native_yValues, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateRangeXyAt (index, p1, p2);
+		}
+
+		IntPtr id_updateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_;
+		public unsafe void UpdateRangeXyAt (int index, global::SciChart.Core.Model.IValues xValues, global::SciChart.Core.Model.IValues yValues)
+		{
+			if (id_updateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ == IntPtr.Zero)
+				id_updateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_ = JNIEnv.GetMethodID (class_ref, "updateRangeXyAt", "(ILcom/scichart/core/model/IValues;Lcom/scichart/core/model/IValues;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (xValues);
+			__args [2] = new JValue (yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeXyAt_ILcom_scichart_core_model_IValues_Lcom_scichart_core_model_IValues_, __args);
+		}
+
+		static Delegate cb_updateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_;
+		static Delegate GetUpdateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_Handler ()
+		{
+			if (cb_updateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_ == null)
+				cb_updateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_UpdateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_);
+			return cb_updateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_;
+		}
+
+		static void n_UpdateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IIterable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (native_xValues, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IIterable p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (native_yValues, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateRangeXyAt (index, p1, p2);
+		}
+
+		IntPtr id_updateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_;
+		public unsafe void UpdateRangeXyAt (int index, global::Java.Lang.IIterable xValues, global::Java.Lang.IIterable yValues)
+		{
+			if (id_updateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_ == IntPtr.Zero)
+				id_updateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "updateRangeXyAt", "(ILjava/lang/Iterable;Ljava/lang/Iterable;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (xValues);
+			__args [2] = new JValue (yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeXyAt_ILjava_lang_Iterable_Ljava_lang_Iterable_, __args);
+		}
+
+		static Delegate cb_updateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		static Delegate GetUpdateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_Handler ()
+		{
+			if (cb_updateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ == null)
+				cb_updateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_UpdateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_);
+			return cb_updateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		}
+
+		static void n_UpdateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_xValues, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable[] p1 = (global::Java.Lang.IComparable[]) JNIEnv.GetArray (native_xValues, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.IComparable));
+			global::Java.Lang.IComparable[] p2 = (global::Java.Lang.IComparable[]) JNIEnv.GetArray (native_yValues, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.IComparable));
+			__this.UpdateRangeXyAt (index, p1, p2);
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_xValues);
+			if (p2 != null)
+				JNIEnv.CopyArray (p2, native_yValues);
+		}
+
+		IntPtr id_updateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_;
+		public unsafe void UpdateRangeXyAt (int index, global::Java.Lang.IComparable[] xValues, global::Java.Lang.IComparable[] yValues)
+		{
+			if (id_updateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ == IntPtr.Zero)
+				id_updateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "updateRangeXyAt", "(I[Ljava/lang/Comparable;[Ljava/lang/Comparable;)V");
+			IntPtr native_xValues = JNIEnv.NewArray (xValues);
+			IntPtr native_yValues = JNIEnv.NewArray (yValues);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (native_xValues);
+			__args [2] = new JValue (native_yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeXyAt_IarrayLjava_lang_Comparable_arrayLjava_lang_Comparable_, __args);
+			if (xValues != null) {
+				JNIEnv.CopyArray (native_xValues, xValues);
+				JNIEnv.DeleteLocalRef (native_xValues);
+			}
+			if (yValues != null) {
+				JNIEnv.CopyArray (native_yValues, yValues);
+				JNIEnv.DeleteLocalRef (native_yValues);
+			}
+		}
+
+		static Delegate cb_updateRangeYAt_ILcom_scichart_core_model_IValues_;
+		static Delegate GetUpdateRangeYAt_ILcom_scichart_core_model_IValues_Handler ()
+		{
+			if (cb_updateRangeYAt_ILcom_scichart_core_model_IValues_ == null)
+				cb_updateRangeYAt_ILcom_scichart_core_model_IValues_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateRangeYAt_ILcom_scichart_core_model_IValues_);
+			return cb_updateRangeYAt_ILcom_scichart_core_model_IValues_;
+		}
+
+		static void n_UpdateRangeYAt_ILcom_scichart_core_model_IValues_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Core.Model.IValues p1 = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.IValues> (native_yValues, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateRangeYAt (index, p1);
+		}
+
+		IntPtr id_updateRangeYAt_ILcom_scichart_core_model_IValues_;
+		public unsafe void UpdateRangeYAt (int index, global::SciChart.Core.Model.IValues yValues)
+		{
+			if (id_updateRangeYAt_ILcom_scichart_core_model_IValues_ == IntPtr.Zero)
+				id_updateRangeYAt_ILcom_scichart_core_model_IValues_ = JNIEnv.GetMethodID (class_ref, "updateRangeYAt", "(ILcom/scichart/core/model/IValues;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeYAt_ILcom_scichart_core_model_IValues_, __args);
+		}
+
+		static Delegate cb_updateRangeYAt_ILjava_lang_Iterable_;
+		static Delegate GetUpdateRangeYAt_ILjava_lang_Iterable_Handler ()
+		{
+			if (cb_updateRangeYAt_ILjava_lang_Iterable_ == null)
+				cb_updateRangeYAt_ILjava_lang_Iterable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateRangeYAt_ILjava_lang_Iterable_);
+			return cb_updateRangeYAt_ILjava_lang_Iterable_;
+		}
+
+		static void n_UpdateRangeYAt_ILjava_lang_Iterable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IIterable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IIterable> (native_yValues, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateRangeYAt (index, p1);
+		}
+
+		IntPtr id_updateRangeYAt_ILjava_lang_Iterable_;
+		public unsafe void UpdateRangeYAt (int index, global::Java.Lang.IIterable yValues)
+		{
+			if (id_updateRangeYAt_ILjava_lang_Iterable_ == IntPtr.Zero)
+				id_updateRangeYAt_ILjava_lang_Iterable_ = JNIEnv.GetMethodID (class_ref, "updateRangeYAt", "(ILjava/lang/Iterable;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeYAt_ILjava_lang_Iterable_, __args);
+		}
+
+		static Delegate cb_updateRangeYAt_IarrayLjava_lang_Comparable_;
+		static Delegate GetUpdateRangeYAt_IarrayLjava_lang_Comparable_Handler ()
+		{
+			if (cb_updateRangeYAt_IarrayLjava_lang_Comparable_ == null)
+				cb_updateRangeYAt_IarrayLjava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateRangeYAt_IarrayLjava_lang_Comparable_);
+			return cb_updateRangeYAt_IarrayLjava_lang_Comparable_;
+		}
+
+		static void n_UpdateRangeYAt_IarrayLjava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_yValues)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable[] p1 = (global::Java.Lang.IComparable[]) JNIEnv.GetArray (native_yValues, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.IComparable));
+			__this.UpdateRangeYAt (index, p1);
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_yValues);
+		}
+
+		IntPtr id_updateRangeYAt_IarrayLjava_lang_Comparable_;
+		public unsafe void UpdateRangeYAt (int index, global::Java.Lang.IComparable[] yValues)
+		{
+			if (id_updateRangeYAt_IarrayLjava_lang_Comparable_ == IntPtr.Zero)
+				id_updateRangeYAt_IarrayLjava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "updateRangeYAt", "(I[Ljava/lang/Comparable;)V");
+			IntPtr native_yValues = JNIEnv.NewArray (yValues);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (native_yValues);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateRangeYAt_IarrayLjava_lang_Comparable_, __args);
+			if (yValues != null) {
+				JNIEnv.CopyArray (native_yValues, yValues);
+				JNIEnv.DeleteLocalRef (native_yValues);
+			}
+		}
+
+		static Delegate cb_updateXAt_ILjava_lang_Comparable_;
+		static Delegate GetUpdateXAt_ILjava_lang_Comparable_Handler ()
+		{
+			if (cb_updateXAt_ILjava_lang_Comparable_ == null)
+				cb_updateXAt_ILjava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateXAt_ILjava_lang_Comparable_);
+			return cb_updateXAt_ILjava_lang_Comparable_;
+		}
+
+		static void n_UpdateXAt_ILjava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_x)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (native_x, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateXAt (index, p1);
+		}
+
+		IntPtr id_updateXAt_ILjava_lang_Comparable_;
+		public unsafe void UpdateXAt (int index, global::Java.Lang.IComparable x)
+		{
+			if (id_updateXAt_ILjava_lang_Comparable_ == IntPtr.Zero)
+				id_updateXAt_ILjava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "updateXAt", "(ILjava/lang/Comparable;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (x);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateXAt_ILjava_lang_Comparable_, __args);
+		}
+
+		static Delegate cb_updateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_;
+		static Delegate GetUpdateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_Handler ()
+		{
+			if (cb_updateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_ == null)
+				cb_updateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, IntPtr>) n_UpdateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_);
+			return cb_updateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_;
+		}
+
+		static void n_UpdateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_x, IntPtr native_y)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (native_x, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (native_y, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateXyAt (index, p1, p2);
+		}
+
+		IntPtr id_updateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_;
+		public unsafe void UpdateXyAt (int index, global::Java.Lang.IComparable x, global::Java.Lang.IComparable y)
+		{
+			if (id_updateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_ == IntPtr.Zero)
+				id_updateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "updateXyAt", "(ILjava/lang/Comparable;Ljava/lang/Comparable;)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (x);
+			__args [2] = new JValue (y);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateXyAt_ILjava_lang_Comparable_Ljava_lang_Comparable_, __args);
+		}
+
+		static Delegate cb_updateYAt_ILjava_lang_Comparable_;
+		static Delegate GetUpdateYAt_ILjava_lang_Comparable_Handler ()
+		{
+			if (cb_updateYAt_ILjava_lang_Comparable_ == null)
+				cb_updateYAt_ILjava_lang_Comparable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateYAt_ILjava_lang_Comparable_);
+			return cb_updateYAt_ILjava_lang_Comparable_;
+		}
+
+		static void n_UpdateYAt_ILjava_lang_Comparable_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_y)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.IComparable p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.IComparable> (native_y, JniHandleOwnership.DoNotTransfer);
+			__this.UpdateYAt (index, p1);
+		}
+
+		IntPtr id_updateYAt_ILjava_lang_Comparable_;
+		public unsafe void UpdateYAt (int index, global::Java.Lang.IComparable y)
+		{
+			if (id_updateYAt_ILjava_lang_Comparable_ == IntPtr.Zero)
+				id_updateYAt_ILjava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "updateYAt", "(ILjava/lang/Comparable;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (index);
+			__args [1] = new JValue (y);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_updateYAt_ILjava_lang_Comparable_, __args);
+		}
+
+		static Delegate cb_removeAt_I;
+		static Delegate GetRemoveAt_IHandler ()
+		{
+			if (cb_removeAt_I == null)
+				cb_removeAt_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_RemoveAt_I);
+			return cb_removeAt_I;
+		}
+
+		static void n_RemoveAt_I (IntPtr jnienv, IntPtr native__this, int index)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveAt (index);
+		}
+
+		IntPtr id_removeAt_I;
+		public unsafe void RemoveAt (int index)
+		{
+			if (id_removeAt_I == IntPtr.Zero)
+				id_removeAt_I = JNIEnv.GetMethodID (class_ref, "removeAt", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (index);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeAt_I, __args);
+		}
+
+		static Delegate cb_removeRange_II;
+		static Delegate GetRemoveRange_IIHandler ()
+		{
+			if (cb_removeRange_II == null)
+				cb_removeRange_II = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int>) n_RemoveRange_II);
+			return cb_removeRange_II;
+		}
+
+		static void n_RemoveRange_II (IntPtr jnienv, IntPtr native__this, int startIndex, int count)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveRange (startIndex, count);
+		}
+
+		IntPtr id_removeRange_II;
+		public unsafe void RemoveRange (int startIndex, int count)
+		{
+			if (id_removeRange_II == IntPtr.Zero)
+				id_removeRange_II = JNIEnv.GetMethodID (class_ref, "removeRange", "(II)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (startIndex);
+			__args [1] = new JValue (count);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeRange_II, __args);
+		}
+
+		static Delegate cb_getXValues;
+		static Delegate GetGetXValuesHandler ()
+		{
+			if (cb_getXValues == null)
+				cb_getXValues = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetXValues);
+			return cb_getXValues;
+		}
+
+		static IntPtr n_GetXValues (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.XValues);
+		}
+
+		IntPtr id_getXValues;
+		public unsafe global::SciChart.Data.Model.ISmartList XValues {
+			get {
+				if (id_getXValues == IntPtr.Zero)
+					id_getXValues = JNIEnv.GetMethodID (class_ref, "getXValues", "()Lcom/scichart/data/model/ISmartList;");
+				return global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.ISmartList> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getXValues), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getAcceptsUnsortedData;
+		static Delegate cb_setAcceptsUnsortedData_Z;
+		static Delegate GetGetAcceptsUnsortedDataHandler ()
+		{
+			if (cb_getAcceptsUnsortedData == null)
+				cb_getAcceptsUnsortedData = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetAcceptsUnsortedData);
+			return cb_getAcceptsUnsortedData;
+		}
+
+		static bool n_GetAcceptsUnsortedData (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.AcceptsUnsortedData;
+		}
+
+		static Delegate GetSetAcceptsUnsortedData_ZHandler ()
+		{
+			if (cb_setAcceptsUnsortedData_Z == null)
+				cb_setAcceptsUnsortedData_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetAcceptsUnsortedData_Z);
+			return cb_setAcceptsUnsortedData_Z;
+		}
+
+		static void n_SetAcceptsUnsortedData_Z (IntPtr jnienv, IntPtr native__this, bool acceptsUnsortedData)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.AcceptsUnsortedData = acceptsUnsortedData;
+		}
+
+		IntPtr id_getAcceptsUnsortedData;
+		IntPtr id_setAcceptsUnsortedData_Z;
+		public unsafe bool AcceptsUnsortedData {
+			get {
+				if (id_getAcceptsUnsortedData == IntPtr.Zero)
+					id_getAcceptsUnsortedData = JNIEnv.GetMethodID (class_ref, "getAcceptsUnsortedData", "()Z");
+				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_getAcceptsUnsortedData);
+			}
+			set {
+				if (id_setAcceptsUnsortedData_Z == IntPtr.Zero)
+					id_setAcceptsUnsortedData_Z = JNIEnv.GetMethodID (class_ref, "setAcceptsUnsortedData", "(Z)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setAcceptsUnsortedData_Z, __args);
+			}
+		}
+
+		static Delegate cb_getCount;
+		static Delegate GetGetCountHandler ()
+		{
+			if (cb_getCount == null)
+				cb_getCount = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetCount);
+			return cb_getCount;
+		}
+
+		static int n_GetCount (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Count;
+		}
+
+		IntPtr id_getCount;
+		public unsafe int Count {
+			get {
+				if (id_getCount == IntPtr.Zero)
+					id_getCount = JNIEnv.GetMethodID (class_ref, "getCount", "()I");
+				return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getCount);
+			}
+		}
+
+		static Delegate cb_getDataSeriesType;
+		static Delegate GetGetDataSeriesTypeHandler ()
+		{
+			if (cb_getDataSeriesType == null)
+				cb_getDataSeriesType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDataSeriesType);
+			return cb_getDataSeriesType;
+		}
+
+		static IntPtr n_GetDataSeriesType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.DataSeriesType);
+		}
+
+		IntPtr id_getDataSeriesType;
+		public unsafe global::SciChart.Charting.Model.DataSeries.DataSeriesType DataSeriesType {
+			get {
+				if (id_getDataSeriesType == IntPtr.Zero)
+					id_getDataSeriesType = JNIEnv.GetMethodID (class_ref, "getDataSeriesType", "()Lcom/scichart/charting/model/dataSeries/DataSeriesType;");
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.DataSeriesType> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getDataSeriesType), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getFifoCapacity;
+		static Delegate cb_setFifoCapacity_Ljava_lang_Integer_;
+		static Delegate GetGetFifoCapacityHandler ()
+		{
+			if (cb_getFifoCapacity == null)
+				cb_getFifoCapacity = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetFifoCapacity);
+			return cb_getFifoCapacity;
+		}
+
+		static IntPtr n_GetFifoCapacity (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.FifoCapacity);
+		}
+
+		static Delegate GetSetFifoCapacity_Ljava_lang_Integer_Handler ()
+		{
+			if (cb_setFifoCapacity_Ljava_lang_Integer_ == null)
+				cb_setFifoCapacity_Ljava_lang_Integer_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetFifoCapacity_Ljava_lang_Integer_);
+			return cb_setFifoCapacity_Ljava_lang_Integer_;
+		}
+
+		static void n_SetFifoCapacity_Ljava_lang_Integer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fifoCapacity)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Integer p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (native_fifoCapacity, JniHandleOwnership.DoNotTransfer);
+			__this.FifoCapacity = p0;
+		}
+
+		IntPtr id_getFifoCapacity;
+		IntPtr id_setFifoCapacity_Ljava_lang_Integer_;
+		public unsafe global::Java.Lang.Integer FifoCapacity {
+			get {
+				if (id_getFifoCapacity == IntPtr.Zero)
+					id_getFifoCapacity = JNIEnv.GetMethodID (class_ref, "getFifoCapacity", "()Ljava/lang/Integer;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getFifoCapacity), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (id_setFifoCapacity_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setFifoCapacity_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setFifoCapacity", "(Ljava/lang/Integer;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setFifoCapacity_Ljava_lang_Integer_, __args);
+			}
+		}
+
+		static Delegate cb_getHasValues;
+		static Delegate GetGetHasValuesHandler ()
+		{
+			if (cb_getHasValues == null)
+				cb_getHasValues = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetHasValues);
+			return cb_getHasValues;
+		}
+
+		static bool n_GetHasValues (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.HasValues;
+		}
+
+		IntPtr id_getHasValues;
+		public unsafe bool HasValues {
+			get {
+				if (id_getHasValues == IntPtr.Zero)
+					id_getHasValues = JNIEnv.GetMethodID (class_ref, "getHasValues", "()Z");
+				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_getHasValues);
+			}
+		}
+
+		static Delegate cb_isFifo;
+		static Delegate GetIsFifoHandler ()
+		{
+			if (cb_isFifo == null)
+				cb_isFifo = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsFifo);
+			return cb_isFifo;
+		}
+
+		static bool n_IsFifo (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsFifo;
+		}
+
+		IntPtr id_isFifo;
+		public unsafe bool IsFifo {
+			get {
+				if (id_isFifo == IntPtr.Zero)
+					id_isFifo = JNIEnv.GetMethodID (class_ref, "isFifo", "()Z");
+				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isFifo);
+			}
+		}
+
+		static Delegate cb_getLock;
+		static Delegate GetGetLockHandler ()
+		{
+			if (cb_getLock == null)
+				cb_getLock = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetLock);
+			return cb_getLock;
+		}
+
+		static IntPtr n_GetLock (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Lock);
+		}
+
+		IntPtr id_getLock;
+		public unsafe global::SciChart.Charting.Utility.IReadWriteLock Lock {
+			get {
+				if (id_getLock == IntPtr.Zero)
+					id_getLock = JNIEnv.GetMethodID (class_ref, "getLock", "()Lcom/scichart/charting/utility/IReadWriteLock;");
+				return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Utility.IReadWriteLock> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getLock), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getSeriesName;
+		static Delegate cb_setSeriesName_Ljava_lang_String_;
+		static Delegate GetGetSeriesNameHandler ()
+		{
+			if (cb_getSeriesName == null)
+				cb_getSeriesName = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSeriesName);
+			return cb_getSeriesName;
+		}
+
+		static IntPtr n_GetSeriesName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.SeriesName);
+		}
+
+		static Delegate GetSetSeriesName_Ljava_lang_String_Handler ()
+		{
+			if (cb_setSeriesName_Ljava_lang_String_ == null)
+				cb_setSeriesName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetSeriesName_Ljava_lang_String_);
+			return cb_setSeriesName_Ljava_lang_String_;
+		}
+
+		static void n_SetSeriesName_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_seriesName)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_seriesName, JniHandleOwnership.DoNotTransfer);
+			__this.SeriesName = p0;
+		}
+
+		IntPtr id_getSeriesName;
+		IntPtr id_setSeriesName_Ljava_lang_String_;
+		public unsafe string SeriesName {
+			get {
+				if (id_getSeriesName == IntPtr.Zero)
+					id_getSeriesName = JNIEnv.GetMethodID (class_ref, "getSeriesName", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getSeriesName), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (id_setSeriesName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSeriesName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSeriesName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_value);
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setSeriesName_Ljava_lang_String_, __args);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
+
+		static Delegate cb_getXMath;
+		static Delegate GetGetXMathHandler ()
+		{
+			if (cb_getXMath == null)
+				cb_getXMath = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetXMath);
+			return cb_getXMath;
+		}
+
+		static IntPtr n_GetXMath (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.XMath);
+		}
+
+		IntPtr id_getXMath;
+		public unsafe global::SciChart.Data.Numerics.Math.IMath XMath {
+			get {
+				if (id_getXMath == IntPtr.Zero)
+					id_getXMath = JNIEnv.GetMethodID (class_ref, "getXMath", "()Lcom/scichart/data/numerics/math/IMath;");
+				return global::Java.Lang.Object.GetObject<global::SciChart.Data.Numerics.Math.IMath> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getXMath), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getXMax;
+		static Delegate GetGetXMaxHandler ()
+		{
+			if (cb_getXMax == null)
+				cb_getXMax = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetXMax);
+			return cb_getXMax;
+		}
+
+		static IntPtr n_GetXMax (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.XMax);
+		}
+
+		IntPtr id_getXMax;
+		public unsafe global::Java.Lang.Object XMax {
+			get {
+				if (id_getXMax == IntPtr.Zero)
+					id_getXMax = JNIEnv.GetMethodID (class_ref, "getXMax", "()Ljava/lang/Comparable;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getXMax), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getXMin;
+		static Delegate GetGetXMinHandler ()
+		{
+			if (cb_getXMin == null)
+				cb_getXMin = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetXMin);
+			return cb_getXMin;
+		}
+
+		static IntPtr n_GetXMin (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.XMin);
+		}
+
+		IntPtr id_getXMin;
+		public unsafe global::Java.Lang.Object XMin {
+			get {
+				if (id_getXMin == IntPtr.Zero)
+					id_getXMin = JNIEnv.GetMethodID (class_ref, "getXMin", "()Ljava/lang/Comparable;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getXMin), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getXRange;
+		static Delegate GetGetXRangeHandler ()
+		{
+			if (cb_getXRange == null)
+				cb_getXRange = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetXRange);
+			return cb_getXRange;
+		}
+
+		static IntPtr n_GetXRange (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.XRange);
+		}
+
+		IntPtr id_getXRange;
+		public unsafe global::SciChart.Data.Model.IRange XRange {
+			get {
+				if (id_getXRange == IntPtr.Zero)
+					id_getXRange = JNIEnv.GetMethodID (class_ref, "getXRange", "()Lcom/scichart/data/model/IRange;");
+				return global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.IRange> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getXRange), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getXType;
+		static Delegate GetGetXTypeHandler ()
+		{
+			if (cb_getXType == null)
+				cb_getXType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetXType);
+			return cb_getXType;
+		}
+
+		static IntPtr n_GetXType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.XType);
+		}
+
+		IntPtr id_getXType;
+		public unsafe global::Java.Lang.Class XType {
+			get {
+				if (id_getXType == IntPtr.Zero)
+					id_getXType = JNIEnv.GetMethodID (class_ref, "getXType", "()Ljava/lang/Class;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getXType), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getYMath;
+		static Delegate GetGetYMathHandler ()
+		{
+			if (cb_getYMath == null)
+				cb_getYMath = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetYMath);
+			return cb_getYMath;
+		}
+
+		static IntPtr n_GetYMath (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.YMath);
+		}
+
+		IntPtr id_getYMath;
+		public unsafe global::SciChart.Data.Numerics.Math.IMath YMath {
+			get {
+				if (id_getYMath == IntPtr.Zero)
+					id_getYMath = JNIEnv.GetMethodID (class_ref, "getYMath", "()Lcom/scichart/data/numerics/math/IMath;");
+				return global::Java.Lang.Object.GetObject<global::SciChart.Data.Numerics.Math.IMath> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getYMath), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getYMax;
+		static Delegate GetGetYMaxHandler ()
+		{
+			if (cb_getYMax == null)
+				cb_getYMax = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetYMax);
+			return cb_getYMax;
+		}
+
+		static IntPtr n_GetYMax (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.YMax);
+		}
+
+		IntPtr id_getYMax;
+		public unsafe global::Java.Lang.Object YMax {
+			get {
+				if (id_getYMax == IntPtr.Zero)
+					id_getYMax = JNIEnv.GetMethodID (class_ref, "getYMax", "()Ljava/lang/Comparable;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getYMax), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getYMin;
+		static Delegate GetGetYMinHandler ()
+		{
+			if (cb_getYMin == null)
+				cb_getYMin = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetYMin);
+			return cb_getYMin;
+		}
+
+		static IntPtr n_GetYMin (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.YMin);
+		}
+
+		IntPtr id_getYMin;
+		public unsafe global::Java.Lang.Object YMin {
+			get {
+				if (id_getYMin == IntPtr.Zero)
+					id_getYMin = JNIEnv.GetMethodID (class_ref, "getYMin", "()Ljava/lang/Comparable;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getYMin), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getYRange;
+		static Delegate GetGetYRangeHandler ()
+		{
+			if (cb_getYRange == null)
+				cb_getYRange = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetYRange);
+			return cb_getYRange;
+		}
+
+		static IntPtr n_GetYRange (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.YRange);
+		}
+
+		IntPtr id_getYRange;
+		public unsafe global::SciChart.Data.Model.IRange YRange {
+			get {
+				if (id_getYRange == IntPtr.Zero)
+					id_getYRange = JNIEnv.GetMethodID (class_ref, "getYRange", "()Lcom/scichart/data/model/IRange;");
+				return global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.IRange> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getYRange), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getYType;
+		static Delegate GetGetYTypeHandler ()
+		{
+			if (cb_getYType == null)
+				cb_getYType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetYType);
+			return cb_getYType;
+		}
+
+		static IntPtr n_GetYType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.YType);
+		}
+
+		IntPtr id_getYType;
+		public unsafe global::Java.Lang.Class YType {
+			get {
+				if (id_getYType == IntPtr.Zero)
+					id_getYType = JNIEnv.GetMethodID (class_ref, "getYType", "()Ljava/lang/Class;");
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getYType), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_addObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_;
+		static Delegate GetAddObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_Handler ()
+		{
+			if (cb_addObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ == null)
+				cb_addObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_);
+			return cb_addObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_;
+		}
+
+		static void n_AddObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_observer)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Charting.Model.DataSeries.IDataSeriesObserver p0 = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IDataSeriesObserver> (native_observer, JniHandleOwnership.DoNotTransfer);
+			__this.AddObserver (p0);
+		}
+
+		IntPtr id_addObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_;
+		public unsafe void AddObserver (global::SciChart.Charting.Model.DataSeries.IDataSeriesObserver observer)
+		{
+			if (id_addObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ == IntPtr.Zero)
+				id_addObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ = JNIEnv.GetMethodID (class_ref, "addObserver", "(Lcom/scichart/charting/model/dataSeries/IDataSeriesObserver;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (observer);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_addObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_, __args);
+		}
+
+		static Delegate cb_clear;
+		static Delegate GetClearHandler ()
+		{
+			if (cb_clear == null)
+				cb_clear = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Clear);
+			return cb_clear;
+		}
+
+		static void n_Clear (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Clear ();
+		}
+
+		IntPtr id_clear;
+		public unsafe void Clear ()
+		{
+			if (id_clear == IntPtr.Zero)
+				id_clear = JNIEnv.GetMethodID (class_ref, "clear", "()V");
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_clear);
+		}
+
+		static Delegate cb_clear_Z;
+		static Delegate GetClear_ZHandler ()
+		{
+			if (cb_clear_Z == null)
+				cb_clear_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_Clear_Z);
+			return cb_clear_Z;
+		}
+
+		static void n_Clear_Z (IntPtr jnienv, IntPtr native__this, bool retainCapacity)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Clear (retainCapacity);
+		}
+
+		IntPtr id_clear_Z;
+		public unsafe void Clear (bool retainCapacity)
+		{
+			if (id_clear_Z == IntPtr.Zero)
+				id_clear_Z = JNIEnv.GetMethodID (class_ref, "clear", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (retainCapacity);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_clear_Z, __args);
+		}
+
+		static Delegate cb_getIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_;
+		static Delegate GetGetIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Handler ()
+		{
+			if (cb_getIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ == null)
+				cb_getIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_GetIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_);
+			return cb_getIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_;
+		}
+
+		static void n_GetIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ (IntPtr jnienv, IntPtr native__this, IntPtr native_xIndicesRange, IntPtr native_xCoordinateCalculator)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Data.Model.IndexRange p0 = global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.IndexRange> (native_xIndicesRange, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator p1 = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator> (native_xCoordinateCalculator, JniHandleOwnership.DoNotTransfer);
+			__this.GetIndicesXRange (p0, p1);
+		}
+
+		IntPtr id_getIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_;
+		public unsafe void GetIndicesXRange (global::SciChart.Data.Model.IndexRange xIndicesRange, global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator xCoordinateCalculator)
+		{
+			if (id_getIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ == IntPtr.Zero)
+				id_getIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ = JNIEnv.GetMethodID (class_ref, "getIndicesXRange", "(Lcom/scichart/data/model/IndexRange;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (xIndicesRange);
+			__args [1] = new JValue (xCoordinateCalculator);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_getIndicesXRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_, __args);
+		}
+
+		static Delegate cb_getIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_;
+		static Delegate GetGetIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Handler ()
+		{
+			if (cb_getIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ == null)
+				cb_getIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_GetIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_);
+			return cb_getIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_;
+		}
+
+		static void n_GetIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ (IntPtr jnienv, IntPtr native__this, IntPtr native_yIndicesRange, IntPtr native_yCoordinateCalculator)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Data.Model.IndexRange p0 = global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.IndexRange> (native_yIndicesRange, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator p1 = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator> (native_yCoordinateCalculator, JniHandleOwnership.DoNotTransfer);
+			__this.GetIndicesYRange (p0, p1);
+		}
+
+		IntPtr id_getIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_;
+		public unsafe void GetIndicesYRange (global::SciChart.Data.Model.IndexRange yIndicesRange, global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator yCoordinateCalculator)
+		{
+			if (id_getIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ == IntPtr.Zero)
+				id_getIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ = JNIEnv.GetMethodID (class_ref, "getIndicesYRange", "(Lcom/scichart/data/model/IndexRange;Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (yIndicesRange);
+			__args [1] = new JValue (yCoordinateCalculator);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_getIndicesYRange_Lcom_scichart_data_model_IndexRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_, __args);
+		}
+
+		static Delegate cb_getWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z;
+		static Delegate GetGetWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_ZHandler ()
+		{
+			if (cb_getWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z == null)
+				cb_getWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool, IntPtr>) n_GetWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z);
+			return cb_getWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z;
+		}
+
+		static IntPtr n_GetWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_xCoordCalc, bool getPositiveRange)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator p0 = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator> (native_xCoordCalc, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetWindowedYRange (p0, getPositiveRange));
+		}
+
+		IntPtr id_getWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z;
+		public unsafe global::SciChart.Data.Model.IRange GetWindowedYRange (global::SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculator xCoordCalc, bool getPositiveRange)
+		{
+			if (id_getWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z == IntPtr.Zero)
+				id_getWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z = JNIEnv.GetMethodID (class_ref, "getWindowedYRange", "(Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;Z)Lcom/scichart/data/model/IRange;");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (xCoordCalc);
+			__args [1] = new JValue (getPositiveRange);
+			return global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.IRange> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getWindowedYRange_Lcom_scichart_charting_numerics_coordinateCalculators_ICoordinateCalculator_Z, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_getWindowedYRange_Lcom_scichart_data_model_IndexRange_Z;
+		static Delegate GetGetWindowedYRange_Lcom_scichart_data_model_IndexRange_ZHandler ()
+		{
+			if (cb_getWindowedYRange_Lcom_scichart_data_model_IndexRange_Z == null)
+				cb_getWindowedYRange_Lcom_scichart_data_model_IndexRange_Z = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool, IntPtr>) n_GetWindowedYRange_Lcom_scichart_data_model_IndexRange_Z);
+			return cb_getWindowedYRange_Lcom_scichart_data_model_IndexRange_Z;
+		}
+
+		static IntPtr n_GetWindowedYRange_Lcom_scichart_data_model_IndexRange_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_xIndexRange, bool getPositiveRange)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Data.Model.IndexRange p0 = global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.IndexRange> (native_xIndexRange, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetWindowedYRange (p0, getPositiveRange));
+		}
+
+		IntPtr id_getWindowedYRange_Lcom_scichart_data_model_IndexRange_Z;
+		public unsafe global::SciChart.Data.Model.IRange GetWindowedYRange (global::SciChart.Data.Model.IndexRange xIndexRange, bool getPositiveRange)
+		{
+			if (id_getWindowedYRange_Lcom_scichart_data_model_IndexRange_Z == IntPtr.Zero)
+				id_getWindowedYRange_Lcom_scichart_data_model_IndexRange_Z = JNIEnv.GetMethodID (class_ref, "getWindowedYRange", "(Lcom/scichart/data/model/IndexRange;Z)Lcom/scichart/data/model/IRange;");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (xIndexRange);
+			__args [1] = new JValue (getPositiveRange);
+			return global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.IRange> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getWindowedYRange_Lcom_scichart_data_model_IndexRange_Z, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_removeObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_;
+		static Delegate GetRemoveObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_Handler ()
+		{
+			if (cb_removeObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ == null)
+				cb_removeObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_RemoveObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_);
+			return cb_removeObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_;
+		}
+
+		static void n_RemoveObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_observer)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Charting.Model.DataSeries.IDataSeriesObserver p0 = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IDataSeriesObserver> (native_observer, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveObserver (p0);
+		}
+
+		IntPtr id_removeObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_;
+		public unsafe void RemoveObserver (global::SciChart.Charting.Model.DataSeries.IDataSeriesObserver observer)
+		{
+			if (id_removeObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ == IntPtr.Zero)
+				id_removeObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_ = JNIEnv.GetMethodID (class_ref, "removeObserver", "(Lcom/scichart/charting/model/dataSeries/IDataSeriesObserver;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (observer);
+			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_removeObserver_Lcom_scichart_charting_model_dataSeries_IDataSeriesObserver_, __args);
+		}
+
+		static Delegate cb_isDataEvenlySpaced;
+		static Delegate GetIsDataEvenlySpacedHandler ()
+		{
+			if (cb_isDataEvenlySpaced == null)
+				cb_isDataEvenlySpaced = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsDataEvenlySpaced);
+			return cb_isDataEvenlySpaced;
+		}
+
+		static bool n_IsDataEvenlySpaced (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsDataEvenlySpaced;
+		}
+
+		IntPtr id_isDataEvenlySpaced;
+		public unsafe bool IsDataEvenlySpaced {
+			get {
+				if (id_isDataEvenlySpaced == IntPtr.Zero)
+					id_isDataEvenlySpaced = JNIEnv.GetMethodID (class_ref, "isDataEvenlySpaced", "()Z");
+				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isDataEvenlySpaced);
+			}
+		}
+
+		static Delegate cb_isDataSortedAscending;
+		static Delegate GetIsDataSortedAscendingHandler ()
+		{
+			if (cb_isDataSortedAscending == null)
+				cb_isDataSortedAscending = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsDataSortedAscending);
+			return cb_isDataSortedAscending;
+		}
+
+		static bool n_IsDataSortedAscending (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsDataSortedAscending;
+		}
+
+		IntPtr id_isDataSortedAscending;
+		public unsafe bool IsDataSortedAscending {
+			get {
+				if (id_isDataSortedAscending == IntPtr.Zero)
+					id_isDataSortedAscending = JNIEnv.GetMethodID (class_ref, "isDataSortedAscending", "()Z");
+				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isDataSortedAscending);
+			}
+		}
+
+		static Delegate cb_getYValues;
+		static Delegate GetGetYValuesHandler ()
+		{
+			if (cb_getYValues == null)
+				cb_getYValues = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetYValues);
+			return cb_getYValues;
+		}
+
+		static IntPtr n_GetYValues (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Model.DataSeries.IXyDataSeries __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Model.DataSeries.IXyDataSeries> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.YValues);
+		}
+
+		IntPtr id_getYValues;
+		public unsafe global::SciChart.Data.Model.ISciList YValues {
+			get {
+				if (id_getYValues == IntPtr.Zero)
+					id_getYValues = JNIEnv.GetMethodID (class_ref, "getYValues", "()Lcom/scichart/data/model/ISciList;");
+				return global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.ISciList> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getYValues), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+	}
+}

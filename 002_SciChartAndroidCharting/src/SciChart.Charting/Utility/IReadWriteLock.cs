@@ -1,0 +1,35 @@
+using Android.Runtime;
+
+namespace SciChart.Charting.Utility
+{
+    /// <summary>
+    /// Interface for custom read-write locks.
+    /// </summary>
+    [Register("com/scichart/charting/utility/IReadWriteLock", DoNotGenerateAcw = true)]
+	public partial interface IReadWriteLock : IJavaObject
+	{
+        /// <summary>
+        /// Acquires lock for reading.
+        /// </summary>
+        [Register("readLock", "()V", "GetReadLockHandler")]
+        void ReadLock();
+
+        /// <summary>
+        /// Releases the previously acquired read lock.
+        /// </summary>
+        [Register("readUnlock", "()V", "GetReadUnlockHandler")]
+        void ReadUnlock();
+
+        /// <summary>
+        /// Acquires lock for writing.
+        /// </summary>
+        [Register("writeLock", "()V", "GetWriteLockHandler")]
+        void WriteLock();
+
+        /// <summary>
+        /// Releases the previously acquired write lock.
+        /// </summary>
+        [Register("writeUnlock", "()V", "GetWriteUnlockHandler")]
+        void WriteUnlock();
+    }
+}

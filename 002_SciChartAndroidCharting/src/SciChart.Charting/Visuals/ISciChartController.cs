@@ -1,0 +1,53 @@
+using Android.Runtime;
+using SciChart.Core.Framework;
+
+namespace SciChart.Charting.Visuals
+{
+    /// <summary>
+    /// Defines the zoom to extents operations of a chart.
+    /// <para/>Zoom to extents is an action which allows the user to easily fit
+    /// all series into view.
+    /// </summary>
+	[Register("com/scichart/charting/visuals/ISciChartController", DoNotGenerateAcw = true)]
+	public partial interface ISciChartController : IInvalidatableElement, ISuspendable
+    {
+        /// <summary>
+        /// Zooms the X axis to its extents with animation.
+        /// </summary>
+        /// <param name="duration">The amount of time, which the axis animation should take</param>
+        [Register("animateZoomExtentsX", "(J)V", "GetAnimateZoomExtentsX_JHandler")]
+        void AnimateZoomExtentsX(long duration);
+
+        /// <summary>
+        /// Zooms the Y axis to its extents with animation.
+        /// </summary>
+        /// <param name="duration">The amount of time, which the axis animation should take</param>
+        [Register("animateZoomExtentsY", "(J)V", "GetAnimateZoomExtentsY_JHandler")]
+        void AnimateZoomExtentsY(long duration);
+
+        /// <summary>
+        /// Zooms both axes to their extents with animation.
+        /// </summary>
+        /// <param name="duration">The amount of time, which the axis animation should take</param>
+        [Register("animateZoomExtents", "(J)V", "GetAnimateZoomExtents_JHandler")]
+        void AnimateZoomExtents(long duration);
+
+        /// <summary>
+        /// Zooms the X axis to its extents.
+        /// </summary>
+        [Register("zoomExtentsX", "()V", "GetZoomExtentsXHandler")]
+        void ZoomExtentsX();
+
+        /// <summary>
+        /// Zooms the Y axis to its extents.
+        /// </summary>
+        [Register("zoomExtentsY", "()V", "GetZoomExtentsYHandler")]
+        void ZoomExtentsY();
+
+        /// <summary>
+        /// Zooms both axes to their extents.
+        /// </summary>
+        [Register("zoomExtents", "()V", "GetZoomExtentsHandler")]
+        void ZoomExtents();
+    }
+}
