@@ -4,8 +4,7 @@ using Android.Runtime;
 
 namespace SciChart.Core.Utility.Touch
 {
-	[Register ("com/scichart/core/utility/touch/IReceiveMotionEventGroup", "", "SciChart.Core.Utility.Touch.IReceiveMotionEventGroupInvoker")]
-	internal partial interface IReceiveMotionEventGroup : global::SciChart.Core.Utility.Touch.IReceiveMotionEvents {
+	public partial interface IReceiveMotionEventGroup : global::SciChart.Core.Utility.Touch.IReceiveMotionEvents {
 	}
 
 	[global::Android.Runtime.Register ("com/scichart/core/utility/touch/IReceiveMotionEventGroup", DoNotGenerateAcw=true)]

@@ -287,69 +287,23 @@ namespace SciChart.Charting.Visuals.Axes {
 		static Delegate cb_setAxisTitleMargins_I;
 		IntPtr id_setAxisTitleMargins_I;
 
-		static Delegate cb_setAxisTitleMargins_IIII;
-		IntPtr id_setAxisTitleMargins_IIII;
 
-		static Delegate cb_setMargins_I;
-		IntPtr id_setMargins_I;
 
-		static Delegate cb_setMargins_IIII;
-		IntPtr id_setMargins_IIII;
 
-		static Delegate cb_updateAxisMeasurements;
-		IntPtr id_updateAxisMeasurements;
 
-		static Delegate cb_updateCore_Lcom_scichart_charting_visuals_rendering_RenderPassState_;
-		IntPtr id_updateCore_Lcom_scichart_charting_visuals_rendering_RenderPassState_;
 
-		static Delegate cb_zoom_FF;
-		IntPtr id_zoom_FF;
 
-		static Delegate cb_zoom_FFJ;
-		IntPtr id_zoom_FFJ;
 
-		static Delegate cb_zoomBy_DD;
-		IntPtr id_zoomBy_DD;
 
-		static Delegate cb_zoomBy_DDJ;
-		IntPtr id_zoomBy_DDJ;
 
-		static Delegate cb_getLayoutHeight;
-		IntPtr id_getLayoutHeight;
 
-		static Delegate cb_getLayoutRect;
-		IntPtr id_getLayoutRect;
 
-		static Delegate cb_getLayoutWidth;
-		IntPtr id_getLayoutWidth;
 
-		static Delegate cb_layoutArea_IIII;
-		IntPtr id_layoutArea_IIII;
 
-		static Delegate cb_getAutoRange;
-		static Delegate cb_setAutoRange_Lcom_scichart_charting_visuals_axes_AutoRange_;
-		IntPtr id_getAutoRange;
-		IntPtr id_setAutoRange_Lcom_scichart_charting_visuals_axes_AutoRange_;
 
-		static Delegate cb_getAutoTicks;
-		static Delegate cb_setAutoTicks_Z;
-		IntPtr id_getAutoTicks;
-		IntPtr id_setAutoTicks_Z;
 
-		static Delegate cb_getAxisBandsStyle;
-		static Delegate cb_setAxisBandsStyle_Lcom_scichart_drawing_common_BrushStyle_;
-		IntPtr id_getAxisBandsStyle;
-		IntPtr id_setAxisBandsStyle_Lcom_scichart_drawing_common_BrushStyle_;
 
-		static Delegate cb_getAxisId;
-		static Delegate cb_setAxisId_Ljava_lang_String_;
-		IntPtr id_getAxisId;
-		IntPtr id_setAxisId_Ljava_lang_String_;
 
-		static Delegate cb_getAxisTitle;
-		static Delegate cb_setAxisTitle_Ljava_lang_CharSequence_;
-		IntPtr id_getAxisTitle;
-		IntPtr id_setAxisTitle_Ljava_lang_CharSequence_;
 
 		static Delegate cb_getCurrentCoordinateCalculator;
 		IntPtr id_getCurrentCoordinateCalculator;

@@ -7,7 +7,7 @@ namespace SciChart.Charting.Visuals.Axes
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='IAxisInteractivityHelper']"
 	[Register ("com/scichart/charting/visuals/axes/IAxisInteractivityHelper", "", "SciChart.Charting.Visuals.Axes.IAxisInteractivityHelperInvoker")]
-	internal interface IAxisInteractivityHelper : global::Android.Runtime.IJavaObject
+	public interface IAxisInteractivityHelper : global::Android.Runtime.IJavaObject
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='IAxisInteractivityHelper']/method[@name='clipRange' and count(parameter)=3 and parameter[1][@type='com.scichart.data.model.IRange'] and parameter[2][@type='com.scichart.data.model.IRange'] and parameter[3][@type='com.scichart.charting.ClipMode']]"
 		[Register ("clipRange", "(Lcom/scichart/data/model/IRange;Lcom/scichart/data/model/IRange;Lcom/scichart/charting/ClipMode;)V", "GetClipRange_Lcom_scichart_data_model_IRange_Lcom_scichart_data_model_IRange_Lcom_scichart_charting_ClipMode_Handler:SciChart.Charting.Visuals.Axes.IAxisInteractivityHelperInvoker, SciChart.Android.Charting")]

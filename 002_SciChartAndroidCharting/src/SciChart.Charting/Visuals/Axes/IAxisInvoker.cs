@@ -534,240 +534,147 @@ namespace SciChart.Charting.Visuals.Axes
 		static global::System.Delegate cb_setCursorTextFormatting_Ljava_lang_String_;
 #pragma warning disable 0169
 		#pragma warning restore 0169
-		IntPtr id_getCursorTextFormatting;
-		IntPtr id_setCursorTextFormatting_Ljava_lang_String_;
 
-		static global::System.Delegate cb_getDataRange;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		IntPtr id_getDataRange;
 
-		static global::System.Delegate cb_getDefaultNonZeroRange;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		IntPtr id_getDefaultNonZeroRange;
 
-		static global::System.Delegate cb_getDrawLabels;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setDrawLabels_Z;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getDrawLabels;
-		IntPtr id_setDrawLabels_Z;
-
-		static global::System.Delegate cb_getDrawMajorBands;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setDrawMajorBands_Z;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getDrawMajorBands;
-		IntPtr id_setDrawMajorBands_Z;
-
-		static global::System.Delegate cb_getDrawMajorGridLines;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setDrawMajorGridLines_Z;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getDrawMajorGridLines;
-		IntPtr id_setDrawMajorGridLines_Z;
-
-		static global::System.Delegate cb_getDrawMajorTicks;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setDrawMajorTicks_Z;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getDrawMajorTicks;
-		IntPtr id_setDrawMajorTicks_Z;
-
-		static global::System.Delegate cb_getDrawMinorGridLines;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setDrawMinorGridLines_Z;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getDrawMinorGridLines;
-		IntPtr id_setDrawMinorGridLines_Z;
-
-		static global::System.Delegate cb_getDrawMinorTicks;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setDrawMinorTicks_Z;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getDrawMinorTicks;
-		IntPtr id_setDrawMinorTicks_Z;
-
-		static global::System.Delegate cb_getFlipCoordinates;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setFlipCoordinates_Z;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getFlipCoordinates;
-		IntPtr id_setFlipCoordinates_Z;
-
-		static global::System.Delegate cb_getGrowBy;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setGrowBy_Lcom_scichart_data_model_IRange_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getGrowBy;
-		IntPtr id_setGrowBy_Lcom_scichart_data_model_IRange_;
-
-		static global::System.Delegate cb_hasDefaultVisibleRange;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		IntPtr id_hasDefaultVisibleRange;
-
-		static global::System.Delegate cb_hasValidVisibleRange;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		IntPtr id_hasValidVisibleRange;
-
-		static global::System.Delegate cb_getLabelProvider;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setLabelProvider_Lcom_scichart_charting_numerics_labelProviders_ILabelProvider_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getLabelProvider;
-		IntPtr id_setLabelProvider_Lcom_scichart_charting_numerics_labelProviders_ILabelProvider_;
-
-		static global::System.Delegate cb_getMajorDelta;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMajorDelta_Ljava_lang_Comparable_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMajorDelta;
-		IntPtr id_setMajorDelta_Ljava_lang_Comparable_;
-
-		static global::System.Delegate cb_getMajorGridLineStyle;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMajorGridLineStyle_Lcom_scichart_drawing_common_PenStyle_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMajorGridLineStyle;
-		IntPtr id_setMajorGridLineStyle_Lcom_scichart_drawing_common_PenStyle_;
-
-		static global::System.Delegate cb_getMajorTickLineLength;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMajorTickLineLength_F;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMajorTickLineLength;
-		IntPtr id_setMajorTickLineLength_F;
-
-		static global::System.Delegate cb_getMajorTickLineStyle;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMajorTickLineStyle_Lcom_scichart_drawing_common_PenStyle_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMajorTickLineStyle;
-		IntPtr id_setMajorTickLineStyle_Lcom_scichart_drawing_common_PenStyle_;
-
-		static global::System.Delegate cb_getMaxAutoTicks;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMaxAutoTicks_I;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMaxAutoTicks;
-		IntPtr id_setMaxAutoTicks_I;
-
-		static global::System.Delegate cb_getMaximumRange;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		IntPtr id_getMaximumRange;
 
-		static global::System.Delegate cb_getMaximumZoomConstrain;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMaximumZoomConstrain_Ljava_lang_Comparable_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMaximumZoomConstrain;
-		IntPtr id_setMaximumZoomConstrain_Ljava_lang_Comparable_;
 
-		static global::System.Delegate cb_getMinimalZoomConstrain;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMinimalZoomConstrain_Ljava_lang_Comparable_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMinimalZoomConstrain;
-		IntPtr id_setMinimalZoomConstrain_Ljava_lang_Comparable_;
-
-		static global::System.Delegate cb_getMinorDelta;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMinorDelta_Ljava_lang_Comparable_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMinorDelta;
-		IntPtr id_setMinorDelta_Ljava_lang_Comparable_;
-
-		static global::System.Delegate cb_getMinorGridLineStyle;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMinorGridLineStyle_Lcom_scichart_drawing_common_PenStyle_;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMinorGridLineStyle;
-		IntPtr id_setMinorGridLineStyle_Lcom_scichart_drawing_common_PenStyle_;
-
-		static global::System.Delegate cb_getMinorTickLineLength;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMinorTickLineLength_F;
-#pragma warning disable 0169
-		#pragma warning restore 0169
-		IntPtr id_getMinorTickLineLength;
-		IntPtr id_setMinorTickLineLength_F;
-
-		static global::System.Delegate cb_getMinorTickLineStyle;
 #pragma warning disable 0169
 		#pragma warning restore 0169
 
-		static global::System.Delegate cb_setMinorTickLineStyle_Lcom_scichart_drawing_common_PenStyle_;
 #pragma warning disable 0169
 		#pragma warning restore 0169
-		IntPtr id_getMinorTickLineStyle;
-		IntPtr id_setMinorTickLineStyle_Lcom_scichart_drawing_common_PenStyle_;
 
-		static global::System.Delegate cb_getMinorsPerMajor;
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
+#pragma warning disable 0169
+		#pragma warning restore 0169
+
 #pragma warning disable 0169
 		#pragma warning restore 0169
 

@@ -7,7 +7,7 @@ namespace SciChart.Charting.Visuals.Axes
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='IAxisLayoutChangeListener']"
 	[Register ("com/scichart/charting/visuals/axes/IAxisLayoutChangeListener", "", "SciChart.Charting.Visuals.Axes.IAxisLayoutChangeListenerInvoker")]
-	internal interface IAxisLayoutChangeListener : global::Android.Runtime.IJavaObject
+	public interface IAxisLayoutChangeListener : global::Android.Runtime.IJavaObject
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='IAxisLayoutChangeListener']/method[@name='onAxisLayoutChanged' and count(parameter)=0]"
 		[Register ("onAxisLayoutChanged", "()V", "GetOnAxisLayoutChangedHandler:SciChart.Charting.Visuals.Axes.IAxisLayoutChangeListenerInvoker, SciChart.Android.Charting")]

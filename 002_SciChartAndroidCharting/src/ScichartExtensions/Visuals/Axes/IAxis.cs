@@ -14,7 +14,6 @@ using Object = Java.Lang.Object;
 
 namespace SciChart.Charting.Visuals.Axes
 {
-    [global::Android.Runtime.Register("com/scichart/charting/visuals/axes/IAxis", DoNotGenerateAcw=true)]
     internal partial class IAxisInvoker : Object, IAxis, global::SciChart.Charting.LayoutManagers.ILayoutable, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::SciChart.Charting.Visuals.Axes.IAxisCore, global::SciChart.Charting.Themes.IThemeable, global::SciChart.Core.IServiceProvider, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.IInvalidatableElement, global::SciChart.Core.Framework.ISuspendable, global::SciChart.Charting.Visuals.Axes.IAxisGridLinesDrawable, global::SciChart.Charting.Visuals.Rendering.IRenderSurfaceChangedListener, global::SciChart.Charting.Visuals.Rendering.IUpdatable, global::SciChart.Core.Framework.IContextProvider, global::SciChart.Core.Framework.IHitTestable, global::SciChart.Drawing.Common.IDrawable {
 		//
 		// void setMargins(int left, int top, int right, int bottom)

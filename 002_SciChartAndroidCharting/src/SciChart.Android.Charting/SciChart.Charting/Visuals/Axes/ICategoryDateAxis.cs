@@ -13,7 +13,6 @@ using SciChart.Charting.Visuals.Axes;
 namespace SciChart.Charting.Visuals.Axes
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='ICategoryDateAxis']"
-    [Register("com/scichart/charting/visuals/axes/ICategoryDateAxis", DoNotGenerateAcw=true)]
     internal partial class ICategoryDateAxisInvoker : global::Java.Lang.Object, global::SciChart.Charting.Visuals.Axes.ICategoryDateAxis {
 
 		static Delegate GetSetIsCenterAxis_ZHandler ()
@@ -462,13 +461,6 @@ namespace SciChart.Charting.Visuals.Axes
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (margin);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAxisTitleMargins_I, __args);
-		}
-
-		static Delegate GetSetAxisTitleMargins_IIIIHandler ()
-		{
-			if (cb_setAxisTitleMargins_IIII == null)
-				cb_setAxisTitleMargins_IIII = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, int, int, int>) n_SetAxisTitleMargins_IIII);
-			return cb_setAxisTitleMargins_IIII;
 		}
 }
 }

@@ -9,7 +9,7 @@ using SciChart.Drawing.Common;
 
 namespace SciChart.Charting.Visuals.Axes
 {
-    internal partial class ICategoryDateAxisInvoker : Java.Lang.Object, ICategoryDateAxis, IAxis, ILayoutable, IJavaObject, IDisposable, IAxisCore, IThemeable, SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement, ISuspendable, IAxisGridLinesDrawable, IRenderSurfaceChangedListener, IUpdatable, IContextProvider, IHitTestable, IDrawable
+    internal partial class ICategoryDateAxisInvoker : Java.Lang.Object, ICategoryDateAxis, IAxis, ILayoutable, IJavaObject, global::System.IDisposable, IAxisCore, IThemeable, SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement, ISuspendable, IAxisGridLinesDrawable, IRenderSurfaceChangedListener, IUpdatable, IContextProvider, IHitTestable, IDrawable
     {
         private static Delegate GetGetAxisInfoProviderHandler()
         {

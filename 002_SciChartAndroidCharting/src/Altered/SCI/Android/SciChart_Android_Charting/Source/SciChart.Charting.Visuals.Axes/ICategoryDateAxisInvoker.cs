@@ -14,7 +14,6 @@ using Java.Lang;
 
 namespace SciChart.Charting.Visuals.Axes {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/interface[@name='ICategoryDateAxis']"
-	[global::Android.Runtime.Register ("com/scichart/charting/visuals/axes/ICategoryDateAxis", DoNotGenerateAcw=true)]
 	internal partial class ICategoryDateAxisInvoker : global::Java.Lang.Object, global::SciChart.Charting.Visuals.Axes.ICategoryDateAxis {
 		static IntPtr id_setAxisTitleMargins_IIII;
 

@@ -2,7 +2,7 @@ namespace SciChart.Core.Utility.Touch
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.core.utility.touch']/interface[@name='IReceiveMotionEventGroup']"
 	[global::Android.Runtime.Register ("com/scichart/core/utility/touch/IReceiveMotionEventGroup", "", "SciChart.Core.Utility.Touch.IReceiveMotionEventGroupInvoker")]
-	public interface IReceiveMotionEventGroup : global::SciChart.Core.Utility.Touch.IReceiveMotionEvents {
+	public partial interface IReceiveMotionEventGroup : global::SciChart.Core.Utility.Touch.IReceiveMotionEvents {
 
 		global::SciChart.Core.Framework.IHitTestable EventsSource {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.utility.touch']/interface[@name='IReceiveMotionEventGroup']/method[@name='getEventsSource' and count(parameter)=0]"

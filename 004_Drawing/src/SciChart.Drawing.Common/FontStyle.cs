@@ -1,0 +1,29 @@
+using System;
+using Android.Runtime;
+
+namespace SciChart.Drawing.Common
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.drawing.common']/class[@name='FontStyle']"
+	[global::Android.Runtime.Register ("com/scichart/drawing/common/FontStyle", DoNotGenerateAcw=true)]
+	public class FontStyle : global::Java.Lang.Object
+	{
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/scichart/drawing/common/FontStyle", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (FontStyle); }
+		}
+
+		protected FontStyle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,115 @@
+// Stand-in for Mono.Android and the SciChart Java library (see README and ../shared/DESIGN.md): the binding of android.graphics.PointF (points handed through the SciChart bindings; x and y are Java fields).
+using System;
+
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/PointF", DoNotGenerateAcw=true)]
+	public partial class PointF : Java.Lang.Object
+	{
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("android/graphics/PointF", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (PointF); }
+		}
+
+		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static IntPtr id_ctor;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.graphics']/class[@name='PointF']/constructor[@name='PointF' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe PointF () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			if (((object) this).GetType () != typeof (PointF)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "()V"),
+						JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				return;
+			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
+					JniHandleOwnership.TransferLocalRef);
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+		}
+
+		static IntPtr id_ctor_FF;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='android.graphics']/class[@name='PointF']/constructor[@name='PointF' and count(parameter)=2 and parameter[1][@type='float'] and parameter[2][@type='float']]"
+		[Register (".ctor", "(FF)V", "")]
+		public unsafe PointF (float x, float y) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (x);
+			__args [1] = new JValue (y);
+			if (((object) this).GetType () != typeof (PointF)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(FF)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(FF)V", __args);
+				return;
+			}
+
+			if (id_ctor_FF == IntPtr.Zero)
+				id_ctor_FF = JNIEnv.GetMethodID (class_ref, "<init>", "(FF)V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_FF, __args),
+					JniHandleOwnership.TransferLocalRef);
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_FF, __args);
+		}
+
+		static IntPtr x_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='PointF']/field[@name='x']"
+		[Register ("x")]
+		public float X {
+			get {
+				if (x_jfieldId == IntPtr.Zero)
+					x_jfieldId = JNIEnv.GetFieldID (class_ref, "x", "F");
+				return JNIEnv.GetFloatField (((global::Java.Lang.Object) this).Handle, x_jfieldId);
+			}
+			set {
+				if (x_jfieldId == IntPtr.Zero)
+					x_jfieldId = JNIEnv.GetFieldID (class_ref, "x", "F");
+				JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, x_jfieldId, value);
+			}
+		}
+
+		static IntPtr y_jfieldId;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='android.graphics']/class[@name='PointF']/field[@name='y']"
+		[Register ("y")]
+		public float Y {
+			get {
+				if (y_jfieldId == IntPtr.Zero)
+					y_jfieldId = JNIEnv.GetFieldID (class_ref, "y", "F");
+				return JNIEnv.GetFloatField (((global::Java.Lang.Object) this).Handle, y_jfieldId);
+			}
+			set {
+				if (y_jfieldId == IntPtr.Zero)
+					y_jfieldId = JNIEnv.GetFieldID (class_ref, "y", "F");
+				JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, y_jfieldId, value);
+			}
+		}
+	}
+}

@@ -1,0 +1,30 @@
+// Stand-in for Mono.Android and the SciChart Java library (see README and ../shared/DESIGN.md): the binding of java.nio.ByteOrder (bound here with no members because a part file names its namespace in a using directive, which needs one type in it).
+using System;
+
+using Android.Runtime;
+
+namespace Java.Nio
+{
+	[Register ("java/nio/ByteOrder", DoNotGenerateAcw=true)]
+	public sealed partial class ByteOrder : Java.Lang.Object
+	{
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("java/nio/ByteOrder", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ByteOrder); }
+		}
+
+		internal ByteOrder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
