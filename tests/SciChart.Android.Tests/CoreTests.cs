@@ -144,7 +144,8 @@ namespace SciChart.Android.Tests
 		public void C3_JavaEventAggregatorThroughItsInvoker ()
 		{
 			// the stand-in has no call that declares a Java class with interfaces, so the Java object's class is the interface itself
-			var java = JavaHost.New ("com/scichart/core/utility/messaging/IEventAggregator");
+			JavaHost.DefineClass ("com/scichart/core/utility/messaging/EventAggregator", "java/lang/Object", "com/scichart/core/utility/messaging/IEventAggregator");
+			var java = JavaHost.New ("com/scichart/core/utility/messaging/EventAggregator");
 			var aggregator = Java.Lang.Object.GetObject<IEventAggregator> (java.Handle, JniHandleOwnership.DoNotTransfer);
 			Assert.Equal ("SciChart.Core.Utility.Messaging.IEventAggregatorInvoker", aggregator.GetType ().FullName);
 
@@ -164,7 +165,7 @@ namespace SciChart.Android.Tests
 		[Fact]
 		public void Invoker_RefusesAJavaObjectOfAnotherInterface ()
 		{
-			var notAnAggregator = JavaHost.New ("com/scichart/core/utility/touch/IReceiveMotionEvents");
+			var notAnAggregator = JavaHost.New ("java/lang/Object");
 			var error = Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IEventAggregator> (notAnAggregator.Handle, JniHandleOwnership.DoNotTransfer));
 			Assert.Contains ("com.scichart.core.utility.messaging.IEventAggregator", error.Message);
 		}

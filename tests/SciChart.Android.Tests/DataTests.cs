@@ -204,12 +204,12 @@ namespace SciChart.Android.Tests
 			Assert.Equal (ResamplingMode.MinMax, ResamplingMode.ValueOf ("MinMax"));
 		}
 
-		// A Java list read through the Invoker of another list interface is refused.
+		// A Java list handed back as another list interface is refused by that interface's Invoker.
 		[Fact]
-		public void ListOfAnotherTypeIsNotCastToISciListDouble ()
+		public void IntegerListIsNotWrappedAsISciListDouble ()
 		{
 			var ints = SciListFactory.Create (IntegerClass, 4);
-			Assert.Throws<InvalidCastException> (() => ints.JavaCast<ISciListDouble> ());
+			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<ISciListDouble> (ints.Handle, global::Android.Runtime.JniHandleOwnership.DoNotTransfer));
 		}
 	}
 }

@@ -109,6 +109,20 @@ namespace StandIn
 			Engine.Define (className, methodName, body);
 		}
 
+		// A Java-only class (one that no managed type binds) with its super class and interfaces, as the Java library declares it.
+		public static JClass DefineClass (string className, string superName, params string[] interfaceNames)
+		{
+			var cls = Engine.FindClass (className);
+			lock (Engine.Gate) {
+				if (superName != null)
+					cls.Super = Engine.FindClass (superName);
+				foreach (var name in interfaceNames ?? new string[0])
+					if (!cls.interfaces.Any (i => i.Name == name))
+						cls.interfaces.Add (Engine.FindClass (name));
+			}
+			return cls;
+		}
+
 		// A new object of the class (no ctor arg names, fields empty); runs the "<init>" behaviour.
 		public static JObject New (string className, params object[] ctorArgs)
 		{
@@ -126,7 +140,7 @@ namespace StandIn
 		// A Java array; elementSig is a JNI type ("D", "Ljava/lang/Comparable;"); items are Java values (or .NET values that convert).
 		public static JObject Array (string elementSig, System.Array items) => Engine.NewArray (elementSig, items);
 
-		// JObject String/boxed/Date -> .NET value (string, int, ..., DateTime for Date is NOT used: Date answers its long ms); primitives as is.
+		// JObject String/boxed/Date -> .NET value (string, int, double, ..., long ms for a Date); primitives as is; other objects as is.
 		public static object Unbox (object javaValue) => Values.Unbox (javaValue);
 
 		// A virtual Java call (may reach managed overrides).

@@ -260,7 +260,8 @@ namespace StandIn
 
 		internal static void RunInit (JObject obj, string sig, object[] args)
 		{
-			Builtins.Init (obj, sig, args);
+			lock (Gate)
+				Builtins.Init (obj, sig, args);
 			var init = FindBehaviour (obj.Class, "<init>");
 			if (init != null)
 				init (obj, args, sig);
@@ -309,8 +310,9 @@ namespace StandIn
 			var body = FindBehaviour (isVirtual ? self.Class : cls ?? self.Class, name);
 			if (body != null)
 				return body (self, args, sig);
-			if (Builtins.TryCall (self, name, sig, args, out answer))
-				return answer;
+			lock (Gate)
+				if (Builtins.TryCall (self, name, sig, args, out answer))
+					return answer;
 			if (TryAccessor (self, name, sig, args, out answer))
 				return answer;
 			lock (Gate)
@@ -324,8 +326,9 @@ namespace StandIn
 			var body = FindBehaviour (cls, name);
 			if (body != null)
 				return body (null, args, sig);
-			if (Builtins.TryCallStatic (cls, name, sig, args, out var answer))
-				return answer;
+			lock (Gate)
+				if (Builtins.TryCallStatic (cls, name, sig, args, out var answer))
+					return answer;
 			ClassHandle (cls);
 			lock (Gate)
 				cls.ClassObject.CallLog.Add (name + sig);

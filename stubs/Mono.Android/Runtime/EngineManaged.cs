@@ -16,6 +16,7 @@ namespace StandIn
 		const string MonoAndroid = "Mono.Android";
 
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
+		static readonly HashSet<Assembly> considered = new HashSet<Assembly> ();
 		static readonly HashSet<string> probedFiles = new HashSet<string> (StringComparer.OrdinalIgnoreCase);
 		// JNI name -> managed types carrying that [Register] name
 		static readonly Dictionary<string, List<Type>> registered = new Dictionary<string, List<Type>> (StringComparer.Ordinal);
@@ -64,14 +65,21 @@ namespace StandIn
 			return reg != null && (reg.DoNotGenerateAcw || t.IsInterface);
 		}
 
+		// Scans the loaded assemblies that reference Mono.Android (and Mono.Android itself) not seen yet; the first time,
+		// also loads and scans every such *.dll beside the program.
 		static void EnsureScanned ()
 		{
-			bool first = scanned.Count == 0;
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ())
-				if (!scanned.Contains (asm) && (asm == typeof (Engine).Assembly || References (asm)))
-					Scan (asm);
+			bool first = considered.Count == 0;
+			ScanLoadedAssemblies ();
 			if (first)
 				ProbeBaseDirectory ();
+		}
+
+		static void ScanLoadedAssemblies ()
+		{
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ())
+				if (considered.Add (asm) && (asm == typeof (Engine).Assembly || References (asm)))
+					Scan (asm);
 		}
 
 		static bool References (Assembly asm) =>
@@ -95,7 +103,7 @@ namespace StandIn
 					} catch (Exception) {
 					}
 				}
-				if (asm != null && !scanned.Contains (asm))
+				if (asm != null && considered.Add (asm))
 					Scan (asm);
 			}
 		}
@@ -154,20 +162,21 @@ namespace StandIn
 			if (name.StartsWith ("[", StringComparison.Ordinal))
 				return null;
 			var mapped = TypeManager.LookupPackages (name);
-			if (mapped != null && RegisterOf (mapped)?.Name == name)
+			if (IsJavaType (mapped))
 				return mapped;
 			if (!registered.ContainsKey (name)) {
-				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ())
-					if (!scanned.Contains (asm) && References (asm))
-						Scan (asm);
-				mapped = mapped ?? TypeManager.LookupPackages (name);
-				if (mapped != null && RegisterOf (mapped)?.Name == name)
+				ScanLoadedAssemblies ();
+				ProbeBaseDirectory ();
+				mapped = TypeManager.LookupPackages (name);
+				if (IsJavaType (mapped))
 					return mapped;
 			}
 			if (!registered.TryGetValue (name, out var types))
 				return null;
 			return types.OrderBy (t => t.IsInterface ? 0 : IsInvokerType (t) ? 3 : IsBoundType (t) ? 1 : 2).First ();
 		}
+
+		static bool IsJavaType (Type t) => t != null && !t.IsGenericTypeDefinition && typeof (IJavaObject).IsAssignableFrom (t);
 
 		static bool IsInvokerType (Type t) => t.Name.EndsWith ("Invoker", StringComparison.Ordinal);
 
@@ -456,7 +465,8 @@ namespace StandIn
 			string method = colon < 0 ? connector : connector.Substring (0, colon);
 			Type type = declaringType;
 			if (colon >= 0) {
-				string typeName = connector.Substring (colon + 1).Trim ();
+				// Nested Invokers are named "Outer/IInnerInvoker" in connectors, as Mono.Android writes them.
+				string typeName = connector.Substring (colon + 1).Trim ().Replace ('/', '+');
 				type = Type.GetType (typeName, false) ?? FindLoadedType (typeName);
 				if (type == null)
 					throw new TypeLoadException ("connector type '" + typeName + "' (for " + method + ") is not defined");
