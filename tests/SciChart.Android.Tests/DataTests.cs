@@ -20,7 +20,7 @@ namespace SciChart.Android.Tests
 
 		// D1: the numeric ranges, through their typed IRange<T> members and the Java-side computations
 		[Fact]
-		public void NumericRangesSetGrowClipAndUnion ()
+		public void D1_NumericRanges_SetGrowClipAndUnion ()
 		{
 			var range = new DoubleRange (0d, 10d);
 			range.GrowBy (0.1, 0.2);
@@ -52,7 +52,7 @@ namespace SciChart.Android.Tests
 
 		// D1: RangeFactory makes Java ranges that come back as the managed types __TypeRegistrations maps them to
 		[Fact]
-		public void RangeFactoryRangesComeBackAsTheirManagedTypes ()
+		public void D1_RangeFactory_RangesComeBackAsTheirManagedTypes ()
 		{
 			var made = Assert.IsType<DoubleRange> (RangeFactory.NewRange (DoubleClass, D (1), D (4)));
 			Assert.Equal (3d, made.Diff);
@@ -65,7 +65,7 @@ namespace SciChart.Android.Tests
 
 		// D1: the DateTime and int conveniences of DateRange and IndexRange
 		[Fact]
-		public void DateAndIndexRangesConvertTheirValues ()
+		public void D1_DateAndIndexRanges_ConvertTheirValues ()
 		{
 			var start = new DateTime (2024, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 			var dates = new DateRange (start, start.AddDays (2));
@@ -82,7 +82,7 @@ namespace SciChart.Android.Tests
 
 		// D2: a list of SciListFactory, edited and read through ISciList and ISciListDouble
 		[Fact]
-		public void SciListHoldsAndComputesItsValues ()
+		public void D2_SciList_HoldsAndComputesItsValues ()
 		{
 			ISciList list = SciListFactory.Create (DoubleClass, 4);
 			list.Add (D (3));
@@ -101,7 +101,7 @@ namespace SciChart.Android.Tests
 
 		// D2: ISmartList knows how its data is laid out and finds values by SearchMode
 		[Fact]
-		public void SmartListFindsIndexBySearchMode ()
+		public void D2_SmartList_FindsIndexBySearchMode ()
 		{
 			var smart = SciListFactory.CreateSmart (DoubleClass, 8);
 			foreach (var v in new [] { 0d, 1d, 2d, 3d })
@@ -116,7 +116,7 @@ namespace SciChart.Android.Tests
 
 		// D2: a FIFO buffer keeps its newest values in a ring that SciListUtil.getValues reads in order
 		[Fact]
-		public void FifoBufferKeepsTheNewestValuesInARing ()
+		public void D2_FifoBuffer_KeepsTheNewestValuesInARing ()
 		{
 			var fifo = FifoBufferFactory.Create (DoubleClass, 3).JavaCast<ISciListDouble> ();
 			for (int i = 1; i <= 5; i++)
@@ -130,7 +130,7 @@ namespace SciChart.Android.Tests
 
 		// D2: SciListUtil's static array helpers
 		[Fact]
-		public void SciListUtilComputesOnArrays ()
+		public void D2_SciListUtil_ComputesOnArrays ()
 		{
 			var util = SciListUtil.Instance ();
 			int[] ints = { 4, 1, 9, -3, 7 };
@@ -170,7 +170,7 @@ namespace SciChart.Android.Tests
 
 		// D3: Java calls reach managed resamplers, data distribution providers and range observers through the Invokers' connectors
 		[Fact]
-		public void JavaCallsReachManagedResamplersAndObservers ()
+		public void D3_JavaCalls_ReachManagedResamplersProvidersAndObservers ()
 		{
 			var factory = new RecordingResampler ();
 			var resampler = (RecordingResampler) JavaHost.CallFromJava (factory, "get",
@@ -195,7 +195,7 @@ namespace SciChart.Android.Tests
 
 		// D3: the math and enum constants of the part come back as their managed types, and IMath calls reach Java
 		[Fact]
-		public void MathAndEnumConstantsComeBackTyped ()
+		public void D3_MathAndEnumConstants_ComeBackTyped ()
 		{
 			IMath math = GenericMathFactory.DoubleMath;
 			math.Max (D (1), D (2));
@@ -206,7 +206,7 @@ namespace SciChart.Android.Tests
 
 		// A Java list handed back as another list interface is refused by that interface's Invoker.
 		[Fact]
-		public void IntegerListIsNotWrappedAsISciListDouble ()
+		public void D_Error_IntegerListIsNotWrappedAsISciListDouble ()
 		{
 			var ints = SciListFactory.Create (IntegerClass, 4);
 			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<ISciListDouble> (ints.Handle, global::Android.Runtime.JniHandleOwnership.DoNotTransfer));

@@ -315,7 +315,7 @@ namespace StandIn
 			if (source == null)
 				throw new NullReferenceException ("java.lang.NullPointerException: addRange (null)");
 			if (source.Class.IsAssignableTo ("com/scichart/core/model/IValues")) {
-				var kind = DataRanges.KindOfValueClass ((JObject) JavaHost.Call (source, "getValuesType", "()Ljava/lang/Class;"));
+				var kind = KindOfValues (source);
 				if (kind != l.Kind)
 					throw new InvalidCastException ("java.lang.ClassCastException: " + kind + " values cannot be added to a " + l.Kind + " list");
 			}
@@ -342,13 +342,23 @@ namespace StandIn
 		// The values of a com/scichart/core/model IValues, read through its size () and get (int).
 		static List<object> ValuesOf (JObject values)
 		{
-			var kind = DataRanges.KindOfValueClass ((JObject) JavaHost.Call (values, "getValuesType", "()Ljava/lang/Class;"));
+			var kind = KindOfValues (values);
 			string getSig = "(I)" + (kind == Kind.Date ? "Ljava/util/Date;" : ElementSig (kind));
 			int size = (int) JavaHost.Call (values, "size", "()I");
 			var result = new List<object> (size);
 			for (int n = 0; n < size; n++)
 				result.Add (JavaHost.Call (values, "get", getSig, n));
 			return result;
+		}
+
+		// DoubleValues, ..., DateValues (or a subclass) by name, else what its getValuesType () answers
+		static Kind KindOfValues (JObject values)
+		{
+			for (var c = values.Class; c != null; c = c.Super)
+				foreach (Kind kind in Enum.GetValues (typeof (Kind)))
+					if (c.Name == "com/scichart/core/model/" + kind + "Values")
+						return kind;
+			return DataRanges.KindOfValueClass ((JObject) JavaHost.Call (values, "getValuesType", "()Ljava/lang/Class;"));
 		}
 
 		static void CheckIndex (SciList l, int index)

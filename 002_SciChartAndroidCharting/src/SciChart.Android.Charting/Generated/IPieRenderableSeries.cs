@@ -4,107 +4,107 @@ using Android.Runtime;
 
 namespace SciChart.Charting.Visuals.RenderableSeries {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']"
-	[Register ("com/scichart/charting/visuals/renderableSeries/IPieRenderableSeries", "", "SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker", true)]
+	[Register ("com/scichart/charting/visuals/renderableSeries/IPieRenderableSeries", "", "SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker")]
 	public partial interface IPieRenderableSeries : global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.ISciPieChartSurfaceProvider, global::SciChart.Charting.Visuals.RenderableSeries.IRenderableSeriesBase {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getCurrentRenderPassData' and count(parameter)=0]"
-		[Register ("getCurrentRenderPassData", "()Lcom/scichart/charting/visuals/renderableSeries/data/IPieDonutRenderPassData;", "GetGetCurrentRenderPassDataHandler", ApiSince=24)]
+		[Register ("getCurrentRenderPassData", "()Lcom/scichart/charting/visuals/renderableSeries/data/IPieDonutRenderPassData;", "GetGetCurrentRenderPassDataHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieDonutRenderPassData CurrentRenderPassData { get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getDrawLabels' and count(parameter)=0]"
-		[Register ("getDrawLabels", "()Z", "GetGetDrawLabelsHandler", ApiSince=24)]
-		[Register ("setDrawLabels", "(Z)V", "GetSetDrawLabels_ZHandler", ApiSince=24)]
-		bool DrawLabels { get; set; }
+		bool DrawLabels {
+		[Register ("getDrawLabels", "()Z", "GetGetDrawLabelsHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setDrawLabels", "(Z)V", "GetSetDrawLabels_ZHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='hasSegments' and count(parameter)=0]"
-		[Register ("hasSegments", "()Z", "GetHasSegmentsHandler", ApiSince=24)]
+		[Register ("hasSegments", "()Z", "GetHasSegmentsHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		bool HasSegments { get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getHeight' and count(parameter)=0]"
-		[Register ("getHeight", "()F", "GetGetHeightHandler", ApiSince=24)]
-		[Register ("setHeight", "(F)V", "GetSetHeight_FHandler", ApiSince=24)]
-		float Height { get; set; }
+		float Height {
+		[Register ("getHeight", "()F", "GetGetHeightHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setHeight", "(F)V", "GetSetHeight_FHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getHeightSizingMode' and count(parameter)=0]"
-		[Register ("getHeightSizingMode", "()Lcom/scichart/charting/SizingMode;", "GetGetHeightSizingModeHandler", ApiSince=24)]
-		[Register ("setHeightSizingMode", "(Lcom/scichart/charting/SizingMode;)V", "GetSetHeightSizingMode_Lcom_scichart_charting_SizingMode_Handler", ApiSince=24)]
-		global::SciChart.Charting.SizingMode HeightSizingMode { get; set; }
+		global::SciChart.Charting.SizingMode HeightSizingMode {
+		[Register ("getHeightSizingMode", "()Lcom/scichart/charting/SizingMode;", "GetGetHeightSizingModeHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setHeightSizingMode", "(Lcom/scichart/charting/SizingMode;)V", "GetSetHeightSizingMode_Lcom_scichart_charting_SizingMode_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getScale' and count(parameter)=0]"
-		[Register ("getScale", "()F", "GetGetScaleHandler", ApiSince=24)]
-		[Register ("setScale", "(F)V", "GetSetScale_FHandler", ApiSince=24)]
-		float Scale { get; set; }
+		float Scale {
+		[Register ("getScale", "()F", "GetGetScaleHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setScale", "(F)V", "GetSetScale_FHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSegmentSpacing' and count(parameter)=0]"
-		[Register ("getSegmentSpacing", "()F", "GetGetSegmentSpacingHandler", ApiSince=24)]
-		[Register ("setSegmentSpacing", "(F)V", "GetSetSegmentSpacing_FHandler", ApiSince=24)]
-		float SegmentSpacing { get; set; }
+		float SegmentSpacing {
+		[Register ("getSegmentSpacing", "()F", "GetGetSegmentSpacingHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setSegmentSpacing", "(F)V", "GetSetSegmentSpacing_FHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSegmentsCollection' and count(parameter)=0]"
-		[Register ("getSegmentsCollection", "()Lcom/scichart/charting/model/PieSegmentCollection;", "GetGetSegmentsCollectionHandler", ApiSince=24)]
+		[Register ("getSegmentsCollection", "()Lcom/scichart/charting/model/PieSegmentCollection;", "GetGetSegmentsCollectionHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		global::SciChart.Charting.Model.PieSegmentCollection SegmentsCollection { get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSelectedSegmentOffset' and count(parameter)=0]"
-		[Register ("getSelectedSegmentOffset", "()F", "GetGetSelectedSegmentOffsetHandler", ApiSince=24)]
-		[Register ("setSelectedSegmentOffset", "(F)V", "GetSetSelectedSegmentOffset_FHandler", ApiSince=24)]
-		float SelectedSegmentOffset { get; set; }
+		float SelectedSegmentOffset {
+		[Register ("getSelectedSegmentOffset", "()F", "GetGetSelectedSegmentOffsetHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setSelectedSegmentOffset", "(F)V", "GetSetSelectedSegmentOffset_FHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSelectedSegmentsCollection' and count(parameter)=0]"
-		[Register ("getSelectedSegmentsCollection", "()Lcom/scichart/charting/model/PieSegmentCollection;", "GetGetSelectedSegmentsCollectionHandler", ApiSince=24)]
+		[Register ("getSelectedSegmentsCollection", "()Lcom/scichart/charting/model/PieSegmentCollection;", "GetGetSelectedSegmentsCollectionHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		global::SciChart.Charting.Model.PieSegmentCollection SelectedSegmentsCollection { get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSeriesInfoProvider' and count(parameter)=0]"
-		[Register ("getSeriesInfoProvider", "()Lcom/scichart/charting/visuals/renderableSeries/hitTest/IPieSeriesInfoProvider;", "GetGetSeriesInfoProviderHandler", ApiSince=24)]
-		[Register ("setSeriesInfoProvider", "(Lcom/scichart/charting/visuals/renderableSeries/hitTest/IPieSeriesInfoProvider;)V", "GetSetSeriesInfoProvider_Lcom_scichart_charting_visuals_renderableSeries_hitTest_IPieSeriesInfoProvider_Handler", ApiSince=24)]
-		global::SciChart.Charting.Visuals.RenderableSeries.HitTest.IPieSeriesInfoProvider SeriesInfoProvider { get; set; }
+		global::SciChart.Charting.Visuals.RenderableSeries.HitTest.IPieSeriesInfoProvider SeriesInfoProvider {
+		[Register ("getSeriesInfoProvider", "()Lcom/scichart/charting/visuals/renderableSeries/hitTest/IPieSeriesInfoProvider;", "GetGetSeriesInfoProviderHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setSeriesInfoProvider", "(Lcom/scichart/charting/visuals/renderableSeries/hitTest/IPieSeriesInfoProvider;)V", "GetSetSeriesInfoProvider_Lcom_scichart_charting_visuals_renderableSeries_hitTest_IPieSeriesInfoProvider_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSeriesName' and count(parameter)=0]"
-		[Register ("getSeriesName", "()Ljava/lang/String;", "GetGetSeriesNameHandler", ApiSince=24)]
-		[Register ("setSeriesName", "(Ljava/lang/String;)V", "GetSetSeriesName_Ljava_lang_String_Handler", ApiSince=24)]
-		string SeriesName { get; set; }
+		string SeriesName {
+		[Register ("getSeriesName", "()Ljava/lang/String;", "GetGetSeriesNameHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setSeriesName", "(Ljava/lang/String;)V", "GetSetSeriesName_Ljava_lang_String_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getStartAngle' and count(parameter)=0]"
-		[Register ("getStartAngle", "()F", "GetGetStartAngleHandler", ApiSince=24)]
-		[Register ("setStartAngle", "(F)V", "GetSetStartAngle_FHandler", ApiSince=24)]
-		float StartAngle { get; set; }
+		float StartAngle {
+		[Register ("getStartAngle", "()F", "GetGetStartAngleHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get;
+		[Register ("setStartAngle", "(F)V", "GetSetStartAngle_FHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='addIsSelectedChangeListener' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.visuals.renderableSeries.PieRenderableSeriesChangeListener']]"
-		[Register ("addIsSelectedChangeListener", "(Lcom/scichart/charting/visuals/renderableSeries/PieRenderableSeriesChangeListener;)V", "GetAddIsSelectedChangeListener_Lcom_scichart_charting_visuals_renderableSeries_PieRenderableSeriesChangeListener_Handler", ApiSince=24)]
+		[Register ("addIsSelectedChangeListener", "(Lcom/scichart/charting/visuals/renderableSeries/PieRenderableSeriesChangeListener;)V", "GetAddIsSelectedChangeListener_Lcom_scichart_charting_visuals_renderableSeries_PieRenderableSeriesChangeListener_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void AddIsSelectedChangeListener (global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesChangeListener p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='addIsVisibleChangeListener' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.visuals.renderableSeries.PieRenderableSeriesChangeListener']]"
-		[Register ("addIsVisibleChangeListener", "(Lcom/scichart/charting/visuals/renderableSeries/PieRenderableSeriesChangeListener;)V", "GetAddIsVisibleChangeListener_Lcom_scichart_charting_visuals_renderableSeries_PieRenderableSeriesChangeListener_Handler", ApiSince=24)]
+		[Register ("addIsVisibleChangeListener", "(Lcom/scichart/charting/visuals/renderableSeries/PieRenderableSeriesChangeListener;)V", "GetAddIsVisibleChangeListener_Lcom_scichart_charting_visuals_renderableSeries_PieRenderableSeriesChangeListener_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void AddIsVisibleChangeListener (global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesChangeListener p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='animate' and count(parameter)=1 and parameter[1][@type='long']]"
-		[Register ("animate", "(J)V", "GetAnimate_JHandler", ApiSince=24)]
+		[Register ("animate", "(J)V", "GetAnimate_JHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void Animate (long p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='animate' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='android.animation.TimeInterpolator']]"
-		[Register ("animate", "(JLandroid/animation/TimeInterpolator;)V", "GetAnimate_JLandroid_animation_TimeInterpolator_Handler", ApiSince=24)]
+		[Register ("animate", "(JLandroid/animation/TimeInterpolator;)V", "GetAnimate_JLandroid_animation_TimeInterpolator_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void Animate (long p0, global::Android.Animation.ITimeInterpolator p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='hitTest' and count(parameter)=3 and parameter[1][@type='com.scichart.charting.visuals.renderableSeries.hitTest.PieHitTestInfo'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
-		[Register ("hitTest", "(Lcom/scichart/charting/visuals/renderableSeries/hitTest/PieHitTestInfo;FF)V", "GetHitTest_Lcom_scichart_charting_visuals_renderableSeries_hitTest_PieHitTestInfo_FFHandler", ApiSince=24)]
+		[Register ("hitTest", "(Lcom/scichart/charting/visuals/renderableSeries/hitTest/PieHitTestInfo;FF)V", "GetHitTest_Lcom_scichart_charting_visuals_renderableSeries_hitTest_PieHitTestInfo_FFHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void HitTest (global::SciChart.Charting.Visuals.RenderableSeries.HitTest.PieHitTestInfo p0, float p1, float p2);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='invalidateLayout' and count(parameter)=0]"
-		[Register ("invalidateLayout", "()V", "GetInvalidateLayoutHandler", ApiSince=24)]
+		[Register ("invalidateLayout", "()V", "GetInvalidateLayoutHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void InvalidateLayout ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='onDraw' and count(parameter)=1 and parameter[1][@type='android.graphics.Canvas']]"
-		[Register ("onDraw", "(Landroid/graphics/Canvas;)V", "GetOnDraw_Landroid_graphics_Canvas_Handler", ApiSince=24)]
+		[Register ("onDraw", "(Landroid/graphics/Canvas;)V", "GetOnDraw_Landroid_graphics_Canvas_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void OnDraw (global::Android.Graphics.Canvas p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='removeIsSelectedChangeListener' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.visuals.renderableSeries.PieRenderableSeriesChangeListener']]"
-		[Register ("removeIsSelectedChangeListener", "(Lcom/scichart/charting/visuals/renderableSeries/PieRenderableSeriesChangeListener;)V", "GetRemoveIsSelectedChangeListener_Lcom_scichart_charting_visuals_renderableSeries_PieRenderableSeriesChangeListener_Handler", ApiSince=24)]
+		[Register ("removeIsSelectedChangeListener", "(Lcom/scichart/charting/visuals/renderableSeries/PieRenderableSeriesChangeListener;)V", "GetRemoveIsSelectedChangeListener_Lcom_scichart_charting_visuals_renderableSeries_PieRenderableSeriesChangeListener_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void RemoveIsSelectedChangeListener (global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesChangeListener p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='removeIsVisibleChangeListener' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.visuals.renderableSeries.PieRenderableSeriesChangeListener']]"
-		[Register ("removeIsVisibleChangeListener", "(Lcom/scichart/charting/visuals/renderableSeries/PieRenderableSeriesChangeListener;)V", "GetRemoveIsVisibleChangeListener_Lcom_scichart_charting_visuals_renderableSeries_PieRenderableSeriesChangeListener_Handler", ApiSince=24)]
+		[Register ("removeIsVisibleChangeListener", "(Lcom/scichart/charting/visuals/renderableSeries/PieRenderableSeriesChangeListener;)V", "GetRemoveIsVisibleChangeListener_Lcom_scichart_charting_visuals_renderableSeries_PieRenderableSeriesChangeListener_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void RemoveIsVisibleChangeListener (global::SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesChangeListener p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='updateLayoutPassData' and count(parameter)=1 and parameter[1][@type='com.scichart.charting.visuals.PieChartLayoutState']]"
-		[Register ("updateLayoutPassData", "(Lcom/scichart/charting/visuals/PieChartLayoutState;)V", "GetUpdateLayoutPassData_Lcom_scichart_charting_visuals_PieChartLayoutState_Handler", ApiSince=24)]
+		[Register ("updateLayoutPassData", "(Lcom/scichart/charting/visuals/PieChartLayoutState;)V", "GetUpdateLayoutPassData_Lcom_scichart_charting_visuals_PieChartLayoutState_Handler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		void UpdateLayoutPassData (global::SciChart.Charting.Visuals.PieChartLayoutState p0);
 	}
 
