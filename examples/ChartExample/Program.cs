@@ -5,6 +5,7 @@ using System.Linq;
 using Android.Runtime;
 using SciChart.Core.Model;
 using SciChart.Core.Utility;
+using SciChart.Data.Model;
 using SciChart.Drawing.Common;
 using StandIn;
 
@@ -22,6 +23,12 @@ static class Program
 		var dates = new DateValues ();
 		dates.Add (new DateTime (2024, 1, 2, 0, 0, 0, DateTimeKind.Utc).ToDate ());
 		Console.WriteLine ("DateValues: " + dates.Get (0).FromDate ().ToString ("yyyy-MM-dd") + " (" + dates.GetTime (0) + " ms)");
+
+		// Data: a range and a list helper
+		var range = new DoubleRange (Java.Lang.Double.ValueOf (0d), Java.Lang.Double.ValueOf (10d));
+		range.GrowBy (0.1, 0.1);
+		Console.WriteLine ($"DoubleRange grown by 10%: {range.Min}..{range.Max}");
+		Console.WriteLine ("SciListUtil maximum of 3, 9, 4: " + SciListUtil.Instance ().Maximum (new [] { 3, 9, 4 }, 0, 3));
 
 		// Drawing: a drawing context handed back from Java
 		var lines = DrawingContextFactory.LinesDrawingContext;

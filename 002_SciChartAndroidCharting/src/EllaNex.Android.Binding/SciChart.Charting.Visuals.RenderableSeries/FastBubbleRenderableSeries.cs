@@ -7,7 +7,6 @@ using SciChart.Charting.Visuals.RenderableSeries.HitTest;
 using SciChart.Core.Framework;
 using SciChart.Core.Model;
 using SciChart.Drawing.Common;
-using SciChart.Drawing.Utility;
 using SciChart.Data.Model;
 using Java.Lang;
 

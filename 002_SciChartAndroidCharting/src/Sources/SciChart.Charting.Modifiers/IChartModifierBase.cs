@@ -1,5 +1,4 @@
 using Android.Runtime;
-using SciChart.Charting.Model.ModelEvents;
 using SciChart.Charting.Themes;
 using SciChart.Core;
 using SciChart.Core.Framework;

@@ -9,7 +9,6 @@ using Java.Lang;
 using SciChart.Charting.LayoutManagers;
 using SciChart.Charting.StrategyManager;
 using SciChart.Charting.Themes;
-using SciChart.Charting.Visuals.Adorners;
 using SciChart.Charting.Visuals.Layout;
 using SciChart.Core;
 using SciChart.Core.Framework;

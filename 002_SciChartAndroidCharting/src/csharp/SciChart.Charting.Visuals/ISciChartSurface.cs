@@ -2,7 +2,6 @@ using System;
 using SciChart.Core.Observable;
 using Android.Runtime;
 using Android.Graphics;
-using SciChart.Drawing.Utility;
 using SciChart.Core.Framework;
 using SciChart.Core.Utility.Touch;
 using SciChart.Charting.Visuals.Rendering;
@@ -13,7 +12,6 @@ using SciChart.Charting.Model;
 using SciChart.Charting.ViewportManagers;
 using SciChart.Charting.Visuals.RenderableSeries;
 using SciChart.Charting.Visuals.Axes;
-using SciChart.Charting.Utility.Extensions;
 using SciChart.Drawing.Common;
 namespace SciChart.Charting.Visuals {
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals']/interface[@name='ISciChartSurface']"

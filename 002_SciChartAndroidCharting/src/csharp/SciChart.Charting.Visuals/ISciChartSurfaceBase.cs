@@ -1,7 +1,6 @@
 using System;
 using SciChart.Core.Observable;
 using Android.Runtime;
-using SciChart.Drawing.Utility;
 using SciChart.Charting.LayoutManagers;
 using SciChart.Charting.Visuals.Rendering;
 using Android.Graphics;

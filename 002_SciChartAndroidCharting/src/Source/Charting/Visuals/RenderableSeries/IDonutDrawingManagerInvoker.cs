@@ -68,7 +68,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		static void n_DrawDonutSegments_Ljava_util_List_Lcom_scichart_core_model_FloatValues_Lcom_scichart_core_model_FloatValues_F (IntPtr jnienv, IntPtr native__this, IntPtr native_segments, IntPtr native_segmentsStartAngles, IntPtr native_segmentsAngles, float selectedSegmentOffset)
 		{
 			global::SciChart.Charting.Visuals.RenderableSeries.IDonutDrawingManager __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.RenderableSeries.IDonutDrawingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieSegment> segments = global::Android.Runtime.JavaList<global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieSegment>.FromJniHandle (native_segments, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment> segments = global::Android.Runtime.JavaList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment>.FromJniHandle (native_segments, JniHandleOwnership.DoNotTransfer);
 			global::SciChart.Core.Model.FloatValues segmentsStartAngles = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.FloatValues> (native_segmentsStartAngles, JniHandleOwnership.DoNotTransfer);
 			global::SciChart.Core.Model.FloatValues segmentsAngles = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.FloatValues> (native_segmentsAngles, JniHandleOwnership.DoNotTransfer);
 			__this.DrawDonutSegments (segments, segmentsStartAngles, segmentsAngles, selectedSegmentOffset);
@@ -76,11 +76,11 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 #pragma warning restore 0169
 
 		IntPtr id_drawDonutSegments_Ljava_util_List_Lcom_scichart_core_model_FloatValues_Lcom_scichart_core_model_FloatValues_F;
-		public unsafe void DrawDonutSegments (System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieSegment> segments, global::SciChart.Core.Model.FloatValues segmentsStartAngles, global::SciChart.Core.Model.FloatValues segmentsAngles, float selectedSegmentOffset)
+		public unsafe void DrawDonutSegments (System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment> segments, global::SciChart.Core.Model.FloatValues segmentsStartAngles, global::SciChart.Core.Model.FloatValues segmentsAngles, float selectedSegmentOffset)
 		{
 			if (id_drawDonutSegments_Ljava_util_List_Lcom_scichart_core_model_FloatValues_Lcom_scichart_core_model_FloatValues_F == IntPtr.Zero)
 				id_drawDonutSegments_Ljava_util_List_Lcom_scichart_core_model_FloatValues_Lcom_scichart_core_model_FloatValues_F = JNIEnv.GetMethodID (class_ref, "drawDonutSegments", "(Ljava/util/List;Lcom/scichart/core/model/FloatValues;Lcom/scichart/core/model/FloatValues;F)V");
-			global::System.IntPtr native_segments = global::Android.Runtime.JavaList<global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieSegment>.ToLocalJniHandle (segments);
+			global::System.IntPtr native_segments = global::Android.Runtime.JavaList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment>.ToLocalJniHandle (segments);
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_segments);
 			__args [1] = new JValue (segmentsStartAngles);
@@ -102,7 +102,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 		static void n_DrawLabels_Ljava_util_List_Lcom_scichart_core_model_FloatValues_Lcom_scichart_core_model_FloatValues_Landroid_graphics_PointF_FF (IntPtr jnienv, IntPtr native__this, IntPtr native_segments, IntPtr native_segmentsStartAngles, IntPtr native_segmentsAngles, IntPtr native_center, float outerRadius, float selectedSegmentOffset)
 		{
 			global::SciChart.Charting.Visuals.RenderableSeries.IDonutDrawingManager __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.RenderableSeries.IDonutDrawingManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieSegment> segments = global::Android.Runtime.JavaList<global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieSegment>.FromJniHandle (native_segments, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment> segments = global::Android.Runtime.JavaList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment>.FromJniHandle (native_segments, JniHandleOwnership.DoNotTransfer);
 			global::SciChart.Core.Model.FloatValues segmentsStartAngles = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.FloatValues> (native_segmentsStartAngles, JniHandleOwnership.DoNotTransfer);
 			global::SciChart.Core.Model.FloatValues segmentsAngles = global::Java.Lang.Object.GetObject<global::SciChart.Core.Model.FloatValues> (native_segmentsAngles, JniHandleOwnership.DoNotTransfer);
 			global::Android.Graphics.PointF center = global::Java.Lang.Object.GetObject<global::Android.Graphics.PointF> (native_center, JniHandleOwnership.DoNotTransfer);
@@ -111,11 +111,11 @@ namespace SciChart.Charting.Visuals.RenderableSeries
 #pragma warning restore 0169
 
 		IntPtr id_drawLabels_Ljava_util_List_Lcom_scichart_core_model_FloatValues_Lcom_scichart_core_model_FloatValues_Landroid_graphics_PointF_FF;
-		public unsafe void DrawLabels (System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieSegment> segments, global::SciChart.Core.Model.FloatValues segmentsStartAngles, global::SciChart.Core.Model.FloatValues segmentsAngles, global::Android.Graphics.PointF center, float outerRadius, float selectedSegmentOffset)
+		public unsafe void DrawLabels (System.Collections.Generic.IList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment> segments, global::SciChart.Core.Model.FloatValues segmentsStartAngles, global::SciChart.Core.Model.FloatValues segmentsAngles, global::Android.Graphics.PointF center, float outerRadius, float selectedSegmentOffset)
 		{
 			if (id_drawLabels_Ljava_util_List_Lcom_scichart_core_model_FloatValues_Lcom_scichart_core_model_FloatValues_Landroid_graphics_PointF_FF == IntPtr.Zero)
 				id_drawLabels_Ljava_util_List_Lcom_scichart_core_model_FloatValues_Lcom_scichart_core_model_FloatValues_Landroid_graphics_PointF_FF = JNIEnv.GetMethodID (class_ref, "drawLabels", "(Ljava/util/List;Lcom/scichart/core/model/FloatValues;Lcom/scichart/core/model/FloatValues;Landroid/graphics/PointF;FF)V");
-			global::System.IntPtr native_segments = global::Android.Runtime.JavaList<global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieSegment>.ToLocalJniHandle (segments);
+			global::System.IntPtr native_segments = global::Android.Runtime.JavaList<global::SciChart.Charting.Visuals.RenderableSeries.IPieSegment>.ToLocalJniHandle (segments);
 			JValue* __args = stackalloc JValue [6];
 			__args [0] = new JValue (native_segments);
 			__args [1] = new JValue (segmentsStartAngles);
