@@ -9,7 +9,7 @@ namespace SciChart.Charting.Visuals
 	/// when a LayoutProperty of an element on the canvas is set
 	/// </summary>
 	[Register ("com/scichart/charting/visuals/InvalidateSciPieChartSurfaceLayoutListener", DoNotGenerateAcw=true)]
-	public sealed class InvalidateSciPieChartSurfaceLayoutListener : Java.Lang.Object, SciChart.Core.Framework.SmartProperty.IPropertyChangeListener, Android.Runtime.IJavaObject, IDisposable, SciChart.Core.Framework.SmartPropertyFloat.IPropertyChangeListener
+	public sealed class InvalidateSciPieChartSurfaceLayoutListener : Java.Lang.Object, SciChart.Core.Framework.SmartProperty.IPropertyChangeListener, Android.Runtime.IJavaObject, global::System.IDisposable, SciChart.Core.Framework.SmartPropertyFloat.IPropertyChangeListener
 	{
 		internal static IntPtr java_class_handle;
 		internal static new IntPtr class_ref {

@@ -5,7 +5,7 @@ using SciChart.Core.Framework;
 namespace SciChart.Charting.Visuals
 {
 	[Register ("com/scichart/charting/visuals/InvalidateSciPieChartSurfaceListener", DoNotGenerateAcw=true)]
-	public sealed class InvalidateSciPieChartSurfaceListener : Java.Lang.Object, SciChart.Core.Framework.SmartProperty.IPropertyChangeListener, Android.Runtime.IJavaObject, IDisposable, SciChart.Core.Framework.SmartPropertyFloat.IPropertyChangeListener
+	public sealed class InvalidateSciPieChartSurfaceListener : Java.Lang.Object, SciChart.Core.Framework.SmartProperty.IPropertyChangeListener, Android.Runtime.IJavaObject, global::System.IDisposable, SciChart.Core.Framework.SmartPropertyFloat.IPropertyChangeListener
 	{
 		internal static IntPtr java_class_handle;
 		internal static new IntPtr class_ref {

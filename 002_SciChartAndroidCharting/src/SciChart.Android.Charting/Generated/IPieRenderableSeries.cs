@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace SciChart.Charting.Visuals.RenderableSeries {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']"
 	[Register ("com/scichart/charting/visuals/renderableSeries/IPieRenderableSeries", "", "SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker")]
-	public partial interface IPieRenderableSeries : global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.ISciPieChartSurfaceProvider, global::SciChart.Charting.Visuals.RenderableSeries.IRenderableSeriesBase {
+	public partial interface IPieRenderableSeries : global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.ISciPieChartSurfaceProvider, global::SciChart.Charting.Visuals.RenderableSeries.IRenderableSeriesBase, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.IContextProvider {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getCurrentRenderPassData' and count(parameter)=0]"
 		[Register ("getCurrentRenderPassData", "()Lcom/scichart/charting/visuals/renderableSeries/data/IPieDonutRenderPassData;", "GetGetCurrentRenderPassDataHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
 		global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieDonutRenderPassData CurrentRenderPassData { get; }

@@ -36,7 +36,7 @@ namespace SciChart.Charting.Visuals.Annotations
     {
         #pragma warning disable 1591
 
-        public abstract partial class CartesianAnnotationPlacementStrategyBase : global::SciChart.Charting.Visuals.Annotations.AnnotationBase.AnnotationPlacementStrategyBase {
+        public abstract partial class CartesianAnnotationPlacementStrategyBase : global::SciChart.Charting.Visuals.Annotations.AnnotationPlacementStrategyBase {
 
             [Register ("isCoordinateValid", "(FI)Z", "")]
             protected unsafe bool IsCoordinateValid (float coord, int canvasMeasurement)

@@ -16,7 +16,7 @@ using SciChart.Drawing.Common;
 namespace SciChart.Charting.Visuals {
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals']/interface[@name='ISciChartSurface']"
 [Register ("com/scichart/charting/visuals/ISciChartSurface", "", "SciChart.Charting.Visuals.ISciChartSurfaceInvoker")]
-	public interface ISciChartSurface : IThemeable, IJavaObject, IDisposable, ISciChartController, IInvalidatableElement, ISuspendable, ISciChartSurfaceBase, SciChart.Core.IServiceProvider, IContextProvider, IPublishMotionEvents, IHitTestable, IView
+	public interface ISciChartSurface : IThemeable, IJavaObject, global::System.IDisposable, ISciChartController, IInvalidatableElement, ISuspendable, ISciChartSurfaceBase, SciChart.Core.IServiceProvider, IContextProvider, IPublishMotionEvents, IHitTestable, IView
 	{
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.scichart.charting.visuals']/interface[@name='ISciChartSurface']/property[@name='AdornerLayer']"
 		IAdornerLayer AdornerLayer {

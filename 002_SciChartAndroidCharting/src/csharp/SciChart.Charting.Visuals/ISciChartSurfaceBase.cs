@@ -9,7 +9,7 @@ using SciChart.Core.Utility.Touch;
 namespace SciChart.Charting.Visuals {
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals']/interface[@name='ISciChartSurfaceBase']"
 [Register ("com/scichart/charting/visuals/ISciChartSurfaceBase", "", "SciChart.Charting.Visuals.ISciChartSurfaceBaseInvoker")]
-	public interface ISciChartSurfaceBase : SciChart.Core.IServiceProvider, IJavaObject, IDisposable, IContextProvider, IInvalidatableElement, IPublishMotionEvents
+	public interface ISciChartSurfaceBase : SciChart.Core.IServiceProvider, IJavaObject, global::System.IDisposable, IContextProvider, IInvalidatableElement, IPublishMotionEvents
 	{
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.scichart.charting.visuals']/interface[@name='ISciChartSurfaceBase']/property[@name='ModifierSurface']"
 		IChartModifierSurface ModifierSurface {

@@ -8,7 +8,7 @@ using SciChart.Charting.Themes;
 namespace SciChart.Charting.Visuals {
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.scichart.charting.visuals']/interface[@name='ISciPieChartSurface']"
 [Register ("com/scichart/charting/visuals/ISciPieChartSurface", "", "SciChart.Charting.Visuals.ISciPieChartSurfaceInvoker")]
-	public interface ISciPieChartSurface : IThemeable, IJavaObject, IDisposable, ISciChartSurfaceBase, SciChart.Core.IServiceProvider, IContextProvider, IInvalidatableElement, IPublishMotionEvents, IView, IHitTestable, IViewContainer, ICleanable
+	public interface ISciPieChartSurface : IThemeable, IJavaObject, global::System.IDisposable, ISciChartSurfaceBase, SciChart.Core.IServiceProvider, IContextProvider, IInvalidatableElement, IPublishMotionEvents, IView, IHitTestable, IViewContainer, ICleanable
 	{
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.scichart.charting.visuals']/interface[@name='ISciPieChartSurface']/property[@name='ChartModifiers']"
 		PieChartModifierCollection ChartModifiers {

@@ -132,5 +132,15 @@ namespace SciChart.Core.Observable {
 				id_size = JNIEnv.GetMethodID (class_ref, "size", "()I");
 			return JNIEnv.CallIntMethod (Handle, id_size);
 		}
+
+		static IntPtr id_clear;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.observable']/class[@name='ObservableCollection']/method[@name='clear' and count(parameter)=0]"
+		[Register ("clear", "()V", "")]
+		public unsafe void Clear ()
+		{
+			if (id_clear == IntPtr.Zero)
+				id_clear = JNIEnv.GetMethodID (class_ref, "clear", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_clear);
+		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Com.Scichart.Charting.Visuals.Axes.RangeAnimators
 {
     ///<java-name>com/scichart/charting/visuals/axes/rangeAnimators/IVisibleRangeAnimator</java-name>
     [Register("com/scichart/charting/visuals/axes/rangeAnimators/IVisibleRangeAnimator", "", "Com.Scichart.Charting.Visuals.Axes.RangeAnimators.IVisibleRangeAnimatorInvoker")]
-    public interface IVisibleRangeAnimator : IAttachable, IJavaObject, IDisposable
+    public interface IVisibleRangeAnimator : IAttachable, IJavaObject, global::System.IDisposable
     {
         bool IsAnimating
         {

@@ -5,7 +5,7 @@ using SciChart.Core.Framework;
 namespace SciChart.Charting.Visuals.Animations
 {
 	[Register ("com/scichart/charting/visuals/animations/IRenderPassDataTransformation", "", "SciChart.Charting.Visuals.Animations.IRenderPassDataTransformationInvoker")]
-	public interface IRenderPassDataTransformation : IJavaObject, IDisposable, IAttachable
+	public interface IRenderPassDataTransformation : IJavaObject, global::System.IDisposable, IAttachable
 	{
 
 		[Register ("onAnimationEnd", "()V", "GetOnAnimationEndHandler:SciChart.Charting.Visuals.Animations.IRenderPassDataTransformationInvoker, SciChart.Android.Charting")]

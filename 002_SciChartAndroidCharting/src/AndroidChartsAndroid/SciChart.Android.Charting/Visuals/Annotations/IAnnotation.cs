@@ -11,7 +11,7 @@ using SciChart.Core.Observable;
 namespace SciChart.Charting.Visuals.Annotations
 {
 	[Register ("com/scichart/charting/visuals/annotations/IAnnotation", "", "SciChart.Charting.Visuals.Annotations.IAnnotationInvoker")]
-	public interface IAnnotation : IJavaObject, IDisposable, ILayoutManagerListener, IStrategyManagerListener, IThemeable, global::SciChart.Charting.Visuals.Annotations.IAdornerProvider, global::SciChart.Core.IServiceProvider, IAttachable, ISuspendable
+	public interface IAnnotation : IJavaObject, global::System.IDisposable, ILayoutManagerListener, IStrategyManagerListener, IThemeable, global::SciChart.Charting.Visuals.Annotations.IAdornerProvider, global::SciChart.Core.IServiceProvider, IAttachable, ISuspendable
 	{
 
 		global::SciChart.Charting.Direction2D DragDirections {

@@ -7,7 +7,7 @@ using SciChart.Core.Framework;
 namespace SciChart.Charting.Visuals.Annotations
 {
 	[Register ("com/scichart/charting/visuals/annotations/IAnnotationContainer", "", "SciChart.Charting.Visuals.Annotations.IAnnotationContainerInvoker")]
-	public interface IAnnotationContainer : IJavaObject, IDisposable, IThemeable, global::SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement
+	public interface IAnnotationContainer : IJavaObject, global::System.IDisposable, IThemeable, global::SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement
 	{
 
 		[Register ("makeInvisible", "()V", "GetMakeInvisibleHandler:SciChart.Charting.Visuals.Annotations.IAnnotationContainerInvoker, SciChart.Android.Charting")]

@@ -445,5 +445,27 @@ namespace SciChart.Charting.Visuals.Annotations
                 cb_fromCoordinate_FLcom_scichart_charting_visuals_axes_IAxis_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float, IntPtr, IntPtr>) n_FromCoordinate_FLcom_scichart_charting_visuals_axes_IAxis_);
             return cb_fromCoordinate_FLcom_scichart_charting_visuals_axes_IAxis_;
         }
+
+        static IntPtr n_FromCoordinate_FLcom_scichart_charting_visuals_axes_IAxis_ (IntPtr jnienv, IntPtr native__this, float coordinate, IntPtr native_axis)
+        {
+            SciChart.Charting.Visuals.Annotations.AnnotationBase __this = global::Java.Lang.Object.GetObject<SciChart.Charting.Visuals.Annotations.AnnotationBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var p1 = global::Java.Lang.Object.GetObject<SciChart.Charting.Visuals.Axes.IAxis>(native_axis, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle (__this.FromCoordinate (coordinate, p1));
+        }
+
+        [global::Android.Runtime.Register ("fromCoordinate", "(FLcom/scichart/charting/visuals/axes/IAxis;)Ljava/lang/Comparable;", "GetFromCoordinate_FLcom_scichart_charting_visuals_axes_IAxis_Handler")]
+        protected virtual unsafe Java.Lang.IComparable FromCoordinate (float coordinate, SciChart.Charting.Visuals.Axes.IAxis axis)
+        {
+            if (id_fromCoordinate_FLcom_scichart_charting_visuals_axes_IAxis_ == IntPtr.Zero)
+                id_fromCoordinate_FLcom_scichart_charting_visuals_axes_IAxis_ = JNIEnv.GetMethodID (class_ref, "fromCoordinate", "(FLcom/scichart/charting/visuals/axes/IAxis;)Ljava/lang/Comparable;");
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (coordinate);
+            __args [1] = new JValue (axis);
+
+            if (((object) this).GetType () == ThresholdType)
+                return global::Java.Lang.Object.GetObject<Java.Lang.IComparable>(JNIEnv.CallObjectMethod (this.Handle, id_fromCoordinate_FLcom_scichart_charting_visuals_axes_IAxis_, __args), JniHandleOwnership.TransferLocalRef);
+            else
+                return global::Java.Lang.Object.GetObject<Java.Lang.IComparable>(JNIEnv.CallNonvirtualObjectMethod (this.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromCoordinate", "(FLcom/scichart/charting/visuals/axes/IAxis;)Ljava/lang/Comparable;"), __args), JniHandleOwnership.TransferLocalRef);
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace SciChart.Charting.Visuals.Axes
 {
     [Register("com/scichart/charting/visuals/axes/AxisBase", DoNotGenerateAcw = true)]
     [Java.Interop.JavaTypeParameters(new string[] { "T extends java.lang.Comparable<T>" })]
-    public abstract class AxisBase : AxisCore, ISciChartSurfaceProvider, IJavaObject, IDisposable, IAxis, ILayoutable, IAxisCore, IThemeable, SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement, ISuspendable, IAxisGridLinesDrawable, IRenderSurfaceChangedListener, IUpdatable, IContextProvider, IHitTestable, IDrawable
+    public abstract class AxisBase : AxisCore, ISciChartSurfaceProvider, IJavaObject, global::System.IDisposable, IAxis, ILayoutable, IAxisCore, IThemeable, SciChart.Core.IServiceProvider, IAttachable, IInvalidatableElement, ISuspendable, IAxisGridLinesDrawable, IRenderSurfaceChangedListener, IUpdatable, IContextProvider, IHitTestable, IDrawable
     {
         [Register("DEFAULT_AXIS_ID")]
         public const string DefaultAxisId = "DefaultAxisId";

@@ -6,7 +6,7 @@ namespace SciChart.Charting.Visuals.Axes {
 	/// Represents an interface for the axis renderer, which draws everything except axis title
 	/// </summary>
 	[Register ("com/scichart/charting/visuals/axes/IAxisRenderer", "", "SciChart.Charting.Visuals.Axes.IAxisRendererInvoker")]
-	public interface IAxisRenderer : global::SciChart.Charting.Visuals.Axes.IAxisLayoutChangeListener, global::SciChart.Charting.Visuals.Axes.IAxisRendererCore
+	public interface IAxisRenderer : global::SciChart.Charting.Visuals.Axes.IAxisLayoutChangeListener, global::SciChart.Charting.Visuals.Axes.IAxisRendererCore, global::SciChart.Drawing.Common.IDrawable
 	{
 		int DesiredHeight {
 			/// <summary>

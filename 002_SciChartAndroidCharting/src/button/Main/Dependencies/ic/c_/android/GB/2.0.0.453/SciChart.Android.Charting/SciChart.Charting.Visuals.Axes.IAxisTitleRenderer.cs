@@ -6,7 +6,7 @@ namespace SciChart.Charting.Visuals.Axes {
 	/// Represents an interface for the axis title renderer, which only draws axis title
 	/// </summary>
 	[Register ("com/scichart/charting/visuals/axes/IAxisTitleRenderer", "", "SciChart.Charting.Visuals.Axes.IAxisTitleRendererInvoker")]
-	public interface IAxisTitleRenderer : global::SciChart.Charting.Visuals.Axes.IAxisLayoutChangeListener, global::SciChart.Charting.Visuals.Axes.IAxisRendererCore
+	public interface IAxisTitleRenderer : global::SciChart.Charting.Visuals.Axes.IAxisLayoutChangeListener, global::SciChart.Charting.Visuals.Axes.IAxisRendererCore, global::SciChart.Drawing.Common.IDrawable
 	{
 		int DesiredHeight {
 			/// <summary>

@@ -6,7 +6,7 @@ namespace SciChart.Charting.Visuals.Axes {
 	/// Represents an axis tooltip which can draw labels on the axis
 	/// </summary>
 	[Register ("com/scichart/charting/visuals/axes/IAxisTooltip", "", "SciChart.Charting.Visuals.Axes.IAxisTooltipInvoker")]
-	public interface IAxisTooltip : global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.Axes.ITooltip, global::SciChart.Charting.Visuals.Axes.IAxisInfoUpdatable
+	public interface IAxisTooltip : global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.ITooltip, global::SciChart.Charting.Visuals.Axes.IAxisInfoUpdatable
 	{
 		/// <summary>
 		/// Gets the associated axis info instance

@@ -1,0 +1,96 @@
+using System;
+using Android.Runtime;
+
+namespace SciChart.Charting.Modifiers.Behaviors {
+
+	// Java name by naming convention (no JNI signature in the files names it); RolloverBehavior derives from it.
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.modifiers.behaviors']/class[@name='VerticalSliceBehaviorBase']"
+	[global::Android.Runtime.Register ("com/scichart/charting/modifiers/behaviors/VerticalSliceBehaviorBase", DoNotGenerateAcw=true)]
+	public abstract class VerticalSliceBehaviorBase : global::SciChart.Charting.Modifiers.Behaviors.ModifierBehavior, global::SciChart.Core.Common.IFunc1 {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/scichart/charting/modifiers/behaviors/VerticalSliceBehaviorBase", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (VerticalSliceBehaviorBase); }
+		}
+
+		protected VerticalSliceBehaviorBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate cb_func_Ljava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetFunc_Ljava_lang_Object_Handler ()
+		{
+			if (cb_func_Ljava_lang_Object_ == null)
+				cb_func_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Func_Ljava_lang_Object_);
+			return cb_func_Ljava_lang_Object_;
+		}
+
+		static IntPtr n_Func_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_renderableSeries)
+		{
+			global::SciChart.Charting.Modifiers.Behaviors.VerticalSliceBehaviorBase __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Modifiers.Behaviors.VerticalSliceBehaviorBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object renderableSeries = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_renderableSeries, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Func (renderableSeries));
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_func_Ljava_lang_Object_;
+		[Register ("func", "(Ljava/lang/Object;)Ljava/lang/Object;", "GetFunc_Ljava_lang_Object_Handler")]
+		public virtual unsafe global::Java.Lang.Object Func (global::Java.Lang.Object renderableSeries)
+		{
+			if (id_func_Ljava_lang_Object_ == IntPtr.Zero)
+				id_func_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "func", "(Ljava/lang/Object;)Ljava/lang/Object;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (renderableSeries);
+			global::Java.Lang.Object __ret;
+			if (((object) this).GetType () == ThresholdType)
+				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_func_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				__ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "func", "(Ljava/lang/Object;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+		}
+
+		static Delegate cb_func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_;
+#pragma warning disable 0169
+		static Delegate GetFunc_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_Handler ()
+		{
+			if (cb_func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_ == null)
+				cb_func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_);
+			return cb_func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_;
+		}
+
+		static IntPtr n_Func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_ (IntPtr jnienv, IntPtr native__this, IntPtr native_renderableSeries)
+		{
+			global::SciChart.Charting.Modifiers.Behaviors.VerticalSliceBehaviorBase __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Modifiers.Behaviors.VerticalSliceBehaviorBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Charting.Visuals.RenderableSeries.IRenderableSeries renderableSeries = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.RenderableSeries.IRenderableSeries> (native_renderableSeries, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Func (renderableSeries));
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_;
+		[Register ("func", "(Lcom/scichart/charting/visuals/renderableSeries/IRenderableSeries;)Lcom/scichart/charting/visuals/renderableSeries/hitTest/SeriesInfo;", "GetFunc_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_Handler")]
+		public virtual unsafe global::SciChart.Charting.Visuals.RenderableSeries.HitTest.SeriesInfo Func (global::SciChart.Charting.Visuals.RenderableSeries.IRenderableSeries renderableSeries)
+		{
+			if (id_func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_ == IntPtr.Zero)
+				id_func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_ = JNIEnv.GetMethodID (class_ref, "func", "(Lcom/scichart/charting/visuals/renderableSeries/IRenderableSeries;)Lcom/scichart/charting/visuals/renderableSeries/hitTest/SeriesInfo;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (renderableSeries);
+			global::SciChart.Charting.Visuals.RenderableSeries.HitTest.SeriesInfo __ret;
+			if (((object) this).GetType () == ThresholdType)
+				__ret = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.RenderableSeries.HitTest.SeriesInfo> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_func_Lcom_scichart_charting_visuals_renderableSeries_IRenderableSeries_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				__ret = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.RenderableSeries.HitTest.SeriesInfo> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "func", "(Lcom/scichart/charting/visuals/renderableSeries/IRenderableSeries;)Lcom/scichart/charting/visuals/renderableSeries/hitTest/SeriesInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+			return __ret;
+		}
+
+	}
+
+}

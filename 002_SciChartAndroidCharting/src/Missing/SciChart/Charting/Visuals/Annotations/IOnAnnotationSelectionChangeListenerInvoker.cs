@@ -1,0 +1,104 @@
+using System;
+using Android.Runtime;
+
+namespace SciChart.Charting.Visuals.Annotations {
+
+	[global::Android.Runtime.Register ("com/scichart/charting/visuals/annotations/OnAnnotationSelectionChangeListener", DoNotGenerateAcw=true)]
+	internal partial class IOnAnnotationSelectionChangeListenerInvoker : global::Java.Lang.Object, global::SciChart.Charting.Visuals.Annotations.IOnAnnotationSelectionChangeListener {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/scichart/charting/visuals/annotations/OnAnnotationSelectionChangeListener");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IOnAnnotationSelectionChangeListenerInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		public static global::SciChart.Charting.Visuals.Annotations.IOnAnnotationSelectionChangeListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.IOnAnnotationSelectionChangeListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.scichart.charting.visuals.annotations.OnAnnotationSelectionChangeListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IOnAnnotationSelectionChangeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_onSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_;
+#pragma warning disable 0169
+		static Delegate GetOnSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_Handler ()
+		{
+			if (cb_onSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ == null)
+				cb_onSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_);
+			return cb_onSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_;
+		}
+
+		static void n_OnSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		{
+			global::SciChart.Charting.Visuals.Annotations.IOnAnnotationSelectionChangeListener __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.IOnAnnotationSelectionChangeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Charting.Visuals.Annotations.IAnnotation annotation = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.IAnnotation> (native_annotation, JniHandleOwnership.DoNotTransfer);
+			__this.OnSelected (annotation);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_;
+		public unsafe void OnSelected (global::SciChart.Charting.Visuals.Annotations.IAnnotation annotation)
+		{
+			if (id_onSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ == IntPtr.Zero)
+				id_onSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ = JNIEnv.GetMethodID (class_ref, "onSelected", "(Lcom/scichart/charting/visuals/annotations/IAnnotation;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (annotation);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSelected_Lcom_scichart_charting_visuals_annotations_IAnnotation_, __args);
+		}
+
+		static Delegate cb_onUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_;
+#pragma warning disable 0169
+		static Delegate GetOnUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_Handler ()
+		{
+			if (cb_onUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ == null)
+				cb_onUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_);
+			return cb_onUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_;
+		}
+
+		static void n_OnUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		{
+			global::SciChart.Charting.Visuals.Annotations.IOnAnnotationSelectionChangeListener __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.IOnAnnotationSelectionChangeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::SciChart.Charting.Visuals.Annotations.IAnnotation annotation = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Annotations.IAnnotation> (native_annotation, JniHandleOwnership.DoNotTransfer);
+			__this.OnUnselected (annotation);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_;
+		public unsafe void OnUnselected (global::SciChart.Charting.Visuals.Annotations.IAnnotation annotation)
+		{
+			if (id_onUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ == IntPtr.Zero)
+				id_onUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_ = JNIEnv.GetMethodID (class_ref, "onUnselected", "(Lcom/scichart/charting/visuals/annotations/IAnnotation;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (annotation);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUnselected_Lcom_scichart_charting_visuals_annotations_IAnnotation_, __args);
+		}
+
+	}
+}

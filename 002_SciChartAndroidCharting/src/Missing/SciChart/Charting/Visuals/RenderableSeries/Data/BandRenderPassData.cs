@@ -1,0 +1,28 @@
+using System;
+using Android.Runtime;
+
+namespace SciChart.Charting.Visuals.RenderableSeries.Data {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries.data']/class[@name='BandRenderPassData']"
+	[global::Android.Runtime.Register ("com/scichart/charting/visuals/renderableSeries/data/BandRenderPassData", DoNotGenerateAcw=true)]
+	public partial class BandRenderPassData : global::SciChart.Charting.Visuals.RenderableSeries.Data.XyyRenderPassData {
+
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/scichart/charting/visuals/renderableSeries/data/BandRenderPassData", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (BandRenderPassData); }
+		}
+
+		protected BandRenderPassData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}
