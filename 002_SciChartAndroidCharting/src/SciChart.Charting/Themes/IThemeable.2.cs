@@ -12,7 +12,7 @@ namespace SciChart.Charting.Themes
         /// Applies <see cref="IThemeProvider"/> to a themeable element.
         /// </summary>
         /// <param name="themeProvider">Theme provider with the values for the theme</param>
-        [Register("applyThemeProvider", "(Lcom/scichart/charting/themes/IThemeProvider;)V", "GetApplyThemeProvider_Lcom_scichart_charting_themes_IThemeProvider_Handler")]
+        [Register("applyThemeProvider", "(Lcom/scichart/charting/themes/IThemeProvider;)V", "GetApplyThemeProvider_Lcom_scichart_charting_themes_IThemeProvider_Handler:SciChart.Charting.Themes.IThemeableInvoker, SciChart.Android.Charting")]
         void ApplyThemeProvider(IThemeProvider themeProvider);
     }
 }

@@ -226,6 +226,20 @@ namespace SciChart.Charting.Modifiers
 			}
 		}
 
+		static Delegate cb_getIsEnabled;
+		static Delegate GetGetIsEnabledHandler()
+		{
+			if (cb_getIsEnabled == null)
+				cb_getIsEnabled = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, bool>)n_GetIsEnabled);
+			return cb_getIsEnabled;
+		}
+
+		static bool n_GetIsEnabled(IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = Java.Lang.Object.GetObject<ChartModifierBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsEnabled;
+		}
+
 		public override bool IsEnabled
 		{
 			[Register("getIsEnabled", "()Z", "GetGetIsEnabledHandler")]
@@ -257,6 +271,20 @@ namespace SciChart.Charting.Modifiers
 					id_getParentSurface = JNIEnv.GetMethodID(class_ref, "getParentSurface", "()Lcom/scichart/charting/visuals/ISciChartSurface;");
 				return Java.Lang.Object.GetObject<ISciChartSurface>(JNIEnv.CallObjectMethod(Handle, id_getParentSurface), JniHandleOwnership.TransferLocalRef);
 			}
+		}
+
+		static Delegate cb_getReceiveHandledEvents;
+		static Delegate GetGetReceiveHandledEventsHandler()
+		{
+			if (cb_getReceiveHandledEvents == null)
+				cb_getReceiveHandledEvents = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, bool>)n_GetReceiveHandledEvents);
+			return cb_getReceiveHandledEvents;
+		}
+
+		static bool n_GetReceiveHandledEvents(IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = Java.Lang.Object.GetObject<ChartModifierBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.ReceiveHandledEvents;
 		}
 
 		public override bool ReceiveHandledEvents
