@@ -108,6 +108,32 @@ namespace SciChart.Android.Tests
 			Assert.Equal (new [] { 1, 2 }, observer.Calls.Select (c => c.Item2));
 		}
 
+		// H1: a Java-made series whose only data-series interface is IDataSeries (an app library's Java subclass of DataSeries)
+		// comes to C# through IDataSeriesInvoker: it takes a C# observer, Java hands it back to the observer as IDataSeries,
+		// and its Count, XRange and SeriesName read back through the Invoker's Java calls
+		[Fact]
+		public void H1_JavaDataSeries_ThroughIDataSeriesInvoker ()
+		{
+			JavaHost.DefineClass ("com/example/charts/ReadingsSeries", Pkg + "model/dataSeries/DataSeries");
+			var doubles = JavaHost.Get (DoubleClass.Handle);
+			var readings = JavaHost.New ("com/example/charts/ReadingsSeries", doubles, doubles);
+			var series = Wrap<IDataSeries> (readings);
+			var observer = new SeriesObserver ();
+			series.AddObserver (observer);
+			series.SeriesName = "readings";
+			JavaHost.Call (readings, "append", "(Ljava/lang/Comparable;Ljava/lang/Comparable;)V", JavaHost.Box (2d), JavaHost.Box (5d));
+			JavaHost.Call (readings, "append", "(Ljava/lang/Comparable;Ljava/lang/Comparable;)V", JavaHost.Box (4d), JavaHost.Box (6d));
+
+			Assert.Equal (2, observer.Calls.Count);
+			var (seen, update) = observer.Calls [1];
+			Assert.Equal (readings.Handle, seen.Handle);
+			Assert.Equal (1, update);
+			Assert.Equal (2, seen.Count);
+			var x = Assert.IsType<DoubleRange> (seen.XRange);
+			Assert.Equal ((2d, 4d), (x.Min, x.Max));
+			Assert.Equal ("readings", seen.SeriesName);
+		}
+
 		// H1: a series built with the default data distribution calculator knows its layout, and refuses unsorted data
 		// (the Java exception surfaces) until it is told to accept it
 		[Fact]
@@ -187,6 +213,39 @@ namespace SciChart.Android.Tests
 				(self, a, sig) => JavaHost.Str (Math.Log10 ((double) JavaHost.Unbox (a [0])).ToString ("'1E'0")));
 			var formatter = new LogarithmicNumericLabelFormatter ();
 			Assert.Equal ("1E3", formatter.FormatLabelFormatted (D (1000)).ToString ());
+		}
+
+		sealed class MetresAxis : NumericAxis
+		{
+			public string Id = "metres";
+			public MetresAxis () : base (JavaHost.NewContext ()) { }
+			public override string AxisId { get => Id; set => Id = value; }
+			protected override Java.Lang.Class Type => DoubleClass;
+		}
+
+		sealed class MetresFormatter : Java.Lang.Object, ILabelFormatter
+		{
+			public Java.Lang.Object Updated;
+			public Java.Lang.ICharSequence FormatLabelFormatted (Java.Lang.IComparable dataValue) =>
+				new Java.Lang.String (((Java.Lang.Double) dataValue).DoubleValue () + " m");
+			public Java.Lang.ICharSequence FormatCursorLabelFormatted (Java.Lang.IComparable dataValue) => FormatLabelFormatted (dataValue);
+			public void Update (Java.Lang.Object axis) => Updated = axis;
+		}
+
+		// H3: the connectors of an axis's overridable members and of ILabelFormatter name handlers that exist: Java reaches
+		// a C# NumericAxis subclass's AxisId (AxisBase) and Type (NumericAxis) overrides, and a C# ILabelFormatter
+		[Fact]
+		public void H3_JavaReachesAxisOverridesAndLabelFormatter ()
+		{
+			var axis = new MetresAxis ();
+			JavaHost.CallFromJava (axis, "setAxisId", "(Ljava/lang/String;)V", "X2");
+			Assert.Equal ("X2", JavaHost.CallFromJava (axis, "getAxisId", "()Ljava/lang/String;"));
+			Assert.Equal (DoubleClass, JavaHost.CallFromJava (axis, "getType", "()Ljava/lang/Class;"));
+
+			var formatter = new MetresFormatter ();
+			Assert.Equal ("2.5 m", JavaHost.CallFromJava (formatter, "formatLabel", "(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", D (2.5)));
+			JavaHost.CallFromJava (formatter, "update", "(Lcom/scichart/charting/visuals/axes/IAxis;)V", axis);
+			Assert.Same (axis, formatter.Updated);
 		}
 
 		sealed class FixedDeltaCalculator : NumericDeltaCalculatorBase

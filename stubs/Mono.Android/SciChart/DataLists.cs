@@ -9,7 +9,8 @@ using Kind = StandIn.DataRanges.Kind;
 namespace StandIn
 {
 	// A list made by SciListFactory or FifoBufferFactory is a Java object of the interface class it answers to
-	// (com/scichart/data/model/ISciListDouble, ..., ISciListDate; ISmartList for createSmart) whose Value is a SciList.
+	// (com/scichart/data/model/ISciListDouble, ..., ISciListDate; for createSmart a SmartDoubleList, ..., SmartDateList
+	// class that implements both ISmartList and the ISciList of its kind) whose Value is a SciList.
 	static class DataLists
 	{
 		const string Pkg = "com/scichart/data/model/";
@@ -228,10 +229,14 @@ namespace StandIn
 			int size = (int) args [1];
 			if (size < 0 || (fifo && size == 0))
 				throw new ArgumentException ("java.lang.IllegalArgumentException: size " + size);
-			var list = JavaHost.New (smart ? Pkg + "ISmartList" : Pkg + "ISciList" + kind);
+			var list = JavaHost.New (smart ? SmartClass (kind) : Pkg + "ISciList" + kind);
 			list.Value = new SciList { Kind = kind, ItemsClass = itemsClass, Capacity = fifo ? size : -1 };
 			return list;
 		}
+
+		// A smart list is an ISmartList and also the ISciList of its kind (an ISciListDouble for Double values), as in Java.
+		static string SmartClass (Kind kind) =>
+			JavaHost.DefineClass (Pkg + "Smart" + kind + "List", "java/lang/Object", Pkg + "ISmartList", Pkg + "ISciList" + kind).Name;
 
 		// Values appended to a full FIFO buffer overwrite the oldest ones, slot by slot round the ring; values inserted in the
 		// middle lay the buffer out from slot 0 again, and it keeps only its newest Capacity values.

@@ -13,7 +13,7 @@ namespace SciChart.Charting.Utility
         /// </summary>
         /// <param name="value">The number of points to be converted</param>
         /// <returns>The number of pixels corresponding to points</returns>
-        [Register("transformFromPoints", "(F)I", "GetTransformFromPoints_FHandler")]
+        [Register("transformFromPoints", "(F)I", "GetTransformFromPoints_FHandler:SciChart.Charting.Utility.IDisplayMetricsTransformerInvoker, SciChart.Android.Charting")]
         int TransformFromPoints(float value);
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace SciChart.Charting.Utility
         /// </summary>
         /// <param name="value">The number of inches to be converted</param>
         /// <returns>The number of pixels corresponding to inches</returns>
-        [Register("transformFromInches", "(F)I", "GetTransformFromInches_FHandler")]
+        [Register("transformFromInches", "(F)I", "GetTransformFromInches_FHandler:SciChart.Charting.Utility.IDisplayMetricsTransformerInvoker, SciChart.Android.Charting")]
         int TransformFromInches(float value);
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace SciChart.Charting.Utility
         /// </summary>
         /// <param name="value">The number of millimeters to be converted</param>
         /// <returns>The number of pixels corresponding to millimeters</returns>
-        [Register("transformFromMillimeters", "(F)I", "GetTransformFromMillimeters_FHandler")]
+        [Register("transformFromMillimeters", "(F)I", "GetTransformFromMillimeters_FHandler:SciChart.Charting.Utility.IDisplayMetricsTransformerInvoker, SciChart.Android.Charting")]
         int TransformFromMillimeters(float value);
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace SciChart.Charting.Utility
         /// </summary>
         /// <param name="value">The number of scaled pixels to be converted</param>
         /// <returns>The number of pixels corresponding to scaled pixels</returns>
-        [Register("transformFromScaledPixels", "(F)I", "GetTransformFromScaledPixels_FHandler")]
+        [Register("transformFromScaledPixels", "(F)I", "GetTransformFromScaledPixels_FHandler:SciChart.Charting.Utility.IDisplayMetricsTransformerInvoker, SciChart.Android.Charting")]
         int TransformFromScaledPixels(float value);
 
 
@@ -46,7 +46,7 @@ namespace SciChart.Charting.Utility
         /// </summary>
         /// <param name="value">The number of device independent pixels to be converted</param>
         /// <returns>The number of pixels corresponding to device independent pixels</returns>
-        [Register("transformFromDeviceIndependentPixels", "(F)I", "GetTransformFromDeviceIndependentPixels_FHandler")]
+        [Register("transformFromDeviceIndependentPixels", "(F)I", "GetTransformFromDeviceIndependentPixels_FHandler:SciChart.Charting.Utility.IDisplayMetricsTransformerInvoker, SciChart.Android.Charting")]
         int TransformFromDeviceIndependentPixels(float value);
     }
 }

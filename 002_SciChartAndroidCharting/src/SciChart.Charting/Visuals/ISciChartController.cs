@@ -15,39 +15,39 @@ namespace SciChart.Charting.Visuals
         /// Zooms the X axis to its extents with animation.
         /// </summary>
         /// <param name="duration">The amount of time, which the axis animation should take</param>
-        [Register("animateZoomExtentsX", "(J)V", "GetAnimateZoomExtentsX_JHandler")]
+        [Register("animateZoomExtentsX", "(J)V", "GetAnimateZoomExtentsX_JHandler:SciChart.Charting.Visuals.ISciChartControllerInvoker, SciChart.Android.Charting")]
         void AnimateZoomExtentsX(long duration);
 
         /// <summary>
         /// Zooms the Y axis to its extents with animation.
         /// </summary>
         /// <param name="duration">The amount of time, which the axis animation should take</param>
-        [Register("animateZoomExtentsY", "(J)V", "GetAnimateZoomExtentsY_JHandler")]
+        [Register("animateZoomExtentsY", "(J)V", "GetAnimateZoomExtentsY_JHandler:SciChart.Charting.Visuals.ISciChartControllerInvoker, SciChart.Android.Charting")]
         void AnimateZoomExtentsY(long duration);
 
         /// <summary>
         /// Zooms both axes to their extents with animation.
         /// </summary>
         /// <param name="duration">The amount of time, which the axis animation should take</param>
-        [Register("animateZoomExtents", "(J)V", "GetAnimateZoomExtents_JHandler")]
+        [Register("animateZoomExtents", "(J)V", "GetAnimateZoomExtents_JHandler:SciChart.Charting.Visuals.ISciChartControllerInvoker, SciChart.Android.Charting")]
         void AnimateZoomExtents(long duration);
 
         /// <summary>
         /// Zooms the X axis to its extents.
         /// </summary>
-        [Register("zoomExtentsX", "()V", "GetZoomExtentsXHandler")]
+        [Register("zoomExtentsX", "()V", "GetZoomExtentsXHandler:SciChart.Charting.Visuals.ISciChartControllerInvoker, SciChart.Android.Charting")]
         void ZoomExtentsX();
 
         /// <summary>
         /// Zooms the Y axis to its extents.
         /// </summary>
-        [Register("zoomExtentsY", "()V", "GetZoomExtentsYHandler")]
+        [Register("zoomExtentsY", "()V", "GetZoomExtentsYHandler:SciChart.Charting.Visuals.ISciChartControllerInvoker, SciChart.Android.Charting")]
         void ZoomExtentsY();
 
         /// <summary>
         /// Zooms both axes to their extents.
         /// </summary>
-        [Register("zoomExtents", "()V", "GetZoomExtentsHandler")]
+        [Register("zoomExtents", "()V", "GetZoomExtentsHandler:SciChart.Charting.Visuals.ISciChartControllerInvoker, SciChart.Android.Charting")]
         void ZoomExtents();
     }
 }

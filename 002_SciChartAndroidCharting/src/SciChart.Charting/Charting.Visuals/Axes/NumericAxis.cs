@@ -167,6 +167,22 @@ namespace SciChart.Charting.Visuals.Axes
 			}
 		}
 
+		static Delegate cb_getType;
+#pragma warning disable 0169
+		static Delegate GetGetTypeHandler ()
+		{
+			if (cb_getType == null)
+				cb_getType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetType);
+			return cb_getType;
+		}
+
+		static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Charting.Visuals.Axes.NumericAxis __this = global::Java.Lang.Object.GetObject<global::SciChart.Charting.Visuals.Axes.NumericAxis> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Type);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_getType;
 		protected override global::Java.Lang.Class Type {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.axes']/class[@name='NumericAxis']/method[@name='getType' and count(parameter)=0]"

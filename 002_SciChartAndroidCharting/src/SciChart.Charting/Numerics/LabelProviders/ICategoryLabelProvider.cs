@@ -18,7 +18,7 @@ namespace SciChart.Charting.Numerics.LabelProviders
 		/// </summary>
 		/// <param name="dataValue">The data value to find the index of</param>
 		/// <returns><see cref="int"/> An index of the provided data value within current visible range</returns>
-		[Register("transformDataToIndex", "(Ljava/util/Date;)I", "GetTransformDataToIndex_Ljava_util_Date_Handler")]
+		[Register("transformDataToIndex", "(Ljava/util/Date;)I", "GetTransformDataToIndex_Ljava_util_Date_Handler:SciChart.Charting.Numerics.LabelProviders.ICategoryLabelProviderInvoker, SciChart.Android.Charting")]
 		int TransformDataToIndex(Java.Util.Date dataValue);
 
 		/// <summary>
@@ -27,7 +27,7 @@ namespace SciChart.Charting.Numerics.LabelProviders
 		/// <param name="dataValue">The data value to find index for</param>
 		/// <param name="mode">The search mode</param>
 		/// <returns>The index of the data value</returns>
-		[Register("transformDataToIndex", "(Ljava/util/Date;Lcom/scichart/data/numerics/SearchMode;)I", "GetTransformDataToIndex_Ljava_util_Date_Lcom_scichart_data_numerics_SearchMode_Handler")]
+		[Register("transformDataToIndex", "(Ljava/util/Date;Lcom/scichart/data/numerics/SearchMode;)I", "GetTransformDataToIndex_Ljava_util_Date_Lcom_scichart_data_numerics_SearchMode_Handler:SciChart.Charting.Numerics.LabelProviders.ICategoryLabelProviderInvoker, SciChart.Android.Charting")]
 		int TransformDataToIndex(Java.Util.Date dataValue, SearchMode mode);
 
 		/// <summary>
@@ -35,10 +35,10 @@ namespace SciChart.Charting.Numerics.LabelProviders
 		/// </summary>
 		/// <param name="index">An index within the current visible range</param>
 		/// <returns>The data value of the indicated index</returns>
-		[Register("transformIndexToData", "(I)Ljava/util/Date;", "GetTransformIndexToData_IHandler")]
+		[Register("transformIndexToData", "(I)Ljava/util/Date;", "GetTransformIndexToData_IHandler:SciChart.Charting.Numerics.LabelProviders.ICategoryLabelProviderInvoker, SciChart.Android.Charting")]
 		Java.Util.Date TransformIndexToData(int index);
 
-		[Register("getBarTimeFrame", "()D", "GetGetBarTimeFrameHandler")]
+		[Register("getBarTimeFrame", "()D", "GetGetBarTimeFrameHandler:SciChart.Charting.Numerics.LabelProviders.ICategoryLabelProviderInvoker, SciChart.Android.Charting")]
 		double BarTimeFrame { get; }
     }
 }

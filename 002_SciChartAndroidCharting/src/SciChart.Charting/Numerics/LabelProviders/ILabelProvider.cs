@@ -19,7 +19,7 @@ namespace SciChart.Charting.Numerics.LabelProviders
         /// </summary>
         /// <param name="dataValue">The data value to format the label for.</param>
         /// <returns>String text label</returns>
-        [Register("formatLabel", "(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", "GetFormatLabel_Ljava_lang_Comparable_Handler")]
+        [Register("formatLabel", "(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", "GetFormatLabel_Ljava_lang_Comparable_Handler:SciChart.Charting.Numerics.LabelProviders.ILabelProviderInvoker, SciChart.Android.Charting")]
         ICharSequence FormatLabelFormatted(IComparable dataValue);
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace SciChart.Charting.Numerics.LabelProviders
         /// </summary>
         /// <param name="dataValue">The data value to format the cursor label for</param>
         /// <returns>String cursor label</returns>
-        [Register("formatCursorLabel", "(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", "GetFormatCursorLabel_Ljava_lang_Comparable_Handler")]
+        [Register("formatCursorLabel", "(Ljava/lang/Comparable;)Ljava/lang/CharSequence;", "GetFormatCursorLabel_Ljava_lang_Comparable_Handler:SciChart.Charting.Numerics.LabelProviders.ILabelProviderInvoker, SciChart.Android.Charting")]
         ICharSequence FormatCursorLabelFormatted(IComparable dataValue);
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace SciChart.Charting.Numerics.LabelProviders
         /// internal formatter.
         /// </summary>
         /// <returns>Observable labels list</returns>
-        [Register("getFormattedTickLabels", "()Ljava/util/List;", "GetGetFormattedTickLabelsHandler")]
+        [Register("getFormattedTickLabels", "()Ljava/util/List;", "GetGetFormattedTickLabelsHandler:SciChart.Charting.Numerics.LabelProviders.ILabelProviderInvoker, SciChart.Android.Charting")]
         IList<ICharSequence> FormattedTickLabels { get; }
     }
 }

@@ -103,6 +103,22 @@ namespace SciChart.Data.Model
 			}
 		}
 
+		static Delegate cb_getMaxAsDouble;
+#pragma warning disable 0169
+		static Delegate GetGetMaxAsDoubleHandler ()
+		{
+			if (cb_getMaxAsDouble == null)
+				cb_getMaxAsDouble = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, double>) n_GetMaxAsDouble);
+			return cb_getMaxAsDouble;
+		}
+
+		static double n_GetMaxAsDouble (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Data.Model.NumericRange __this = global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.NumericRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.MaxAsDouble;
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_getMaxAsDouble;
 		public override unsafe double MaxAsDouble {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.data.model']/class[@name='NumericRange']/method[@name='getMaxAsDouble' and count(parameter)=0]"
@@ -113,6 +129,22 @@ namespace SciChart.Data.Model
 				return JNIEnv.CallDoubleMethod  (Handle, id_getMaxAsDouble);
 			}
 		}
+
+		static Delegate cb_getMinAsDouble;
+#pragma warning disable 0169
+		static Delegate GetGetMinAsDoubleHandler ()
+		{
+			if (cb_getMinAsDouble == null)
+				cb_getMinAsDouble = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, double>) n_GetMinAsDouble);
+			return cb_getMinAsDouble;
+		}
+
+		static double n_GetMinAsDouble (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Data.Model.NumericRange __this = global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.NumericRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.MinAsDouble;
+		}
+#pragma warning restore 0169
 
 		static IntPtr id_getMinAsDouble;
 		public override unsafe double MinAsDouble {

@@ -32,6 +32,30 @@ namespace SciChart.Charting.Visuals.Annotations
             }
         }
 
+        private static global::System.Delegate GetIsSelectedHandler ()
+        {
+            if (cb_isSelected == null)
+                cb_isSelected = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsSelected);
+            return cb_isSelected;
+        }
+
+        static bool n_IsSelected (IntPtr jnienv, IntPtr native__this)
+        {
+            return global::Java.Lang.Object.GetObject<SciChart.Charting.Visuals.Annotations.AnnotationBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Selected;
+        }
+
+        private static global::System.Delegate GetSetSelected_ZHandler ()
+        {
+            if (cb_setSelected_Z == null)
+                cb_setSelected_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetSelected_Z);
+            return cb_setSelected_Z;
+        }
+
+        static void n_SetSelected_Z (IntPtr jnienv, IntPtr native__this, bool selected)
+        {
+            global::Java.Lang.Object.GetObject<SciChart.Charting.Visuals.Annotations.AnnotationBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).Selected = selected;
+        }
+
         /// <summary>
         /// Returns whether the <see cref="AnnotationBase"/> is selected
         /// </summary>

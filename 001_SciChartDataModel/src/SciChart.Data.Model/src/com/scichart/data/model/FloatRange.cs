@@ -102,6 +102,22 @@ namespace SciChart.Data.Model
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_Float_Ljava_lang_Float_, __args);
 		}
 
+		static Delegate cb_getValueType;
+#pragma warning disable 0169
+		static Delegate GetGetValueTypeHandler ()
+		{
+			if (cb_getValueType == null)
+				cb_getValueType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetValueType);
+			return cb_getValueType;
+		}
+
+		static IntPtr n_GetValueType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Data.Model.FloatRange __this = global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.FloatRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.ValueType);
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_getValueType;
 		public override unsafe global::Java.Lang.Class ValueType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.data.model']/class[@name='FloatRange']/method[@name='getValueType' and count(parameter)=0]"

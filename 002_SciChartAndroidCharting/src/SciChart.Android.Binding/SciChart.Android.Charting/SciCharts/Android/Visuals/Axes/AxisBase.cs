@@ -36,6 +36,8 @@ namespace SciChart.Charting.Visuals.Axes
         private static IntPtr id_setAutoFitMarginalLabels_Z;
         private static IntPtr id_getAxisAlignment;
         private static IntPtr id_setAxisAlignment_Lcom_scichart_charting_visuals_axes_AxisAlignment_;
+        private static Delegate cb_getAxisId;
+        private static Delegate cb_setAxisId_Ljava_lang_String_;
         private static IntPtr id_getAxisId;
         private static IntPtr id_setAxisId_Ljava_lang_String_;
         private static Delegate cb_getAxisInfoProvider;
@@ -60,8 +62,10 @@ namespace SciChart.Charting.Visuals.Axes
         private static IntPtr id_setAxisTitlePlacement_Lcom_scichart_charting_visuals_axes_AxisTitlePlacement_;
         private static IntPtr id_getAxisViewportDimension;
         private static IntPtr id_getContext;
+        private static Delegate cb_getCurrentCoordinateCalculator;
         private static IntPtr id_getCurrentCoordinateCalculator;
         private static IntPtr id_getCurrentInteractivityHelper;
+        private static Delegate cb_getDataRange;
         private static IntPtr id_getDataRange;
         private static IntPtr id_getIsAxisFlipped;
         private static Delegate cb_isCategoryAxis;
@@ -78,11 +82,14 @@ namespace SciChart.Charting.Visuals.Axes
         private static IntPtr id_getLayoutHeight;
         private static IntPtr id_getLayoutRect;
         private static IntPtr id_getLayoutWidth;
+        private static Delegate cb_getMaximumRange;
         private static IntPtr id_getMaximumRange;
         private static IntPtr id_getOrientation;
         private static IntPtr id_setOrientation_I;
         private static IntPtr id_getParentSurface;
         private static IntPtr id_getView;
+        private static Delegate cb_getVisibility;
+        private static Delegate cb_setVisibility_I;
         private static IntPtr id_getVisibility;
         private static IntPtr id_setVisibility_I;
         private static Delegate cb_calculateAxisOffset;
@@ -436,6 +443,33 @@ namespace SciChart.Charting.Visuals.Axes
             }
         }
 
+        private static Delegate GetGetAxisIdHandler()
+        {
+            if (cb_getAxisId == null)
+                cb_getAxisId = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr>(n_GetAxisId));
+            return cb_getAxisId;
+        }
+
+        private static IntPtr n_GetAxisId(IntPtr jnienv, IntPtr native__this)
+        {
+            AxisBase __this = Java.Lang.Object.GetObject<AxisBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.NewString(__this.AxisId);
+        }
+
+        private static Delegate GetSetAxisId_Ljava_lang_String_Handler()
+        {
+            if (cb_setAxisId_Ljava_lang_String_ == null)
+                cb_setAxisId_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new Action<IntPtr, IntPtr, IntPtr>(n_SetAxisId_Ljava_lang_String_));
+            return cb_setAxisId_Ljava_lang_String_;
+        }
+
+        private static void n_SetAxisId_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+        {
+            AxisBase __this = Java.Lang.Object.GetObject<AxisBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            string value = JNIEnv.GetString(native_value, JniHandleOwnership.DoNotTransfer);
+            __this.AxisId = value;
+        }
+
         public override unsafe string AxisId
         {
             [Register("getAxisId", "()Ljava/lang/String;", "GetGetAxisIdHandler")]
@@ -708,6 +742,19 @@ namespace SciChart.Charting.Visuals.Axes
             }
         }
 
+        private static Delegate GetGetCurrentCoordinateCalculatorHandler()
+        {
+            if (cb_getCurrentCoordinateCalculator == null)
+                cb_getCurrentCoordinateCalculator = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr>(n_GetCurrentCoordinateCalculator));
+            return cb_getCurrentCoordinateCalculator;
+        }
+
+        private static IntPtr n_GetCurrentCoordinateCalculator(IntPtr jnienv, IntPtr native__this)
+        {
+            AxisBase __this = Java.Lang.Object.GetObject<AxisBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(__this.CurrentCoordinateCalculator);
+        }
+
         public override ICoordinateCalculator CurrentCoordinateCalculator
         {
             [Register("getCurrentCoordinateCalculator", "()Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator;", "GetGetCurrentCoordinateCalculatorHandler")]
@@ -728,6 +775,19 @@ namespace SciChart.Charting.Visuals.Axes
                     id_getCurrentInteractivityHelper = JNIEnv.GetMethodID(class_ref, "getCurrentInteractivityHelper", "()Lcom/scichart/charting/visuals/axes/IAxisInteractivityHelper;");
                 return Java.Lang.Object.GetObject<IAxisInteractivityHelper>(JNIEnv.CallObjectMethod(Handle, id_getCurrentInteractivityHelper), JniHandleOwnership.TransferLocalRef);
             }
+        }
+
+        private static Delegate GetGetDataRangeHandler()
+        {
+            if (cb_getDataRange == null)
+                cb_getDataRange = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr>(n_GetDataRange));
+            return cb_getDataRange;
+        }
+
+        private static IntPtr n_GetDataRange(IntPtr jnienv, IntPtr native__this)
+        {
+            AxisBase __this = Java.Lang.Object.GetObject<AxisBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(__this.DataRange);
         }
 
         public override IRange DataRange
@@ -902,6 +962,19 @@ namespace SciChart.Charting.Visuals.Axes
             }
         }
 
+        private static Delegate GetGetMaximumRangeHandler()
+        {
+            if (cb_getMaximumRange == null)
+                cb_getMaximumRange = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, IntPtr>(n_GetMaximumRange));
+            return cb_getMaximumRange;
+        }
+
+        private static IntPtr n_GetMaximumRange(IntPtr jnienv, IntPtr native__this)
+        {
+            AxisBase __this = Java.Lang.Object.GetObject<AxisBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle(__this.MaximumRange);
+        }
+
         public override IRange MaximumRange
         {
             [Register("getMaximumRange", "()Lcom/scichart/data/model/IRange;", "GetGetMaximumRangeHandler")]
@@ -953,6 +1026,33 @@ namespace SciChart.Charting.Visuals.Axes
                     id_getView = JNIEnv.GetMethodID(class_ref, "getView", "()Landroid/view/View;");
                 return Java.Lang.Object.GetObject<Android.Views.View>(JNIEnv.CallObjectMethod(Handle, id_getView), JniHandleOwnership.TransferLocalRef);
             }
+        }
+
+        private static Delegate GetGetVisibilityHandler()
+        {
+            if (cb_getVisibility == null)
+                cb_getVisibility = JNINativeWrapper.CreateDelegate(new Func<IntPtr, IntPtr, int>(n_GetVisibility));
+            return cb_getVisibility;
+        }
+
+        private static int n_GetVisibility(IntPtr jnienv, IntPtr native__this)
+        {
+            AxisBase __this = Java.Lang.Object.GetObject<AxisBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            return __this.Visibility;
+        }
+
+        private static Delegate GetSetVisibility_IHandler()
+        {
+            if (cb_setVisibility_I == null)
+                cb_setVisibility_I = JNINativeWrapper.CreateDelegate(new Action<IntPtr, IntPtr, int>(n_SetVisibility_I));
+            return cb_setVisibility_I;
+        }
+
+        private static void n_SetVisibility_I(IntPtr jnienv, IntPtr native__this, int native_value)
+        {
+            AxisBase __this = Java.Lang.Object.GetObject<AxisBase>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            int value = native_value;
+            __this.Visibility = value;
         }
 
         public override unsafe int Visibility

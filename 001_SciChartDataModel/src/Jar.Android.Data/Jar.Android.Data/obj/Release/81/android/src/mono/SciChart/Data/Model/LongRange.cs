@@ -117,6 +117,22 @@ namespace SciChart.Data.Model {
 		}
 		static IntPtr id_ctor_Ljava_lang_Long_Ljava_lang_Long_;
 
+		static Delegate cb_getValueType;
+#pragma warning disable 0169
+		static Delegate GetGetValueTypeHandler ()
+		{
+			if (cb_getValueType == null)
+				cb_getValueType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetValueType);
+			return cb_getValueType;
+		}
+
+		static IntPtr n_GetValueType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::SciChart.Data.Model.LongRange __this = global::Java.Lang.Object.GetObject<global::SciChart.Data.Model.LongRange> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.ValueType);
+		}
+#pragma warning restore 0169
+
 		public override global::Java.Lang.Class ValueType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.data.model']/class[@name='LongRange']/method[@name='getValueType' and count(parameter)=0]"
 			[Register ("getValueType", "()Ljava/lang/Class;", "GetGetValueTypeHandler")]
