@@ -13,12 +13,14 @@ using SciChart.Charting.StrategyManager;
 using SciChart.Charting.Themes;
 using SciChart.Charting.Utility;
 using SciChart.Charting.ViewportManagers;
+using SciChart.Charting.Visuals.Annotations;
 using SciChart.Charting.Visuals.Axes;
 using SciChart.Charting.Visuals.Axes.RangeAnimators;
 using SciChart.Charting.Visuals.Axes.RangeCalculators;
 using SciChart.Core.Common;
 using SciChart.Core.Model;
 using SciChart.Data.Model;
+using SciChart.Drawing.Common;
 using StandIn;
 using Xunit;
 
@@ -558,7 +560,31 @@ namespace SciChart.Android.Tests
 			public void ApplyThemeProvider (IThemeProvider themeProvider) => Applied = themeProvider;
 		}
 
-		// H14: Java applies its theme provider to a C# themeable element, which reads the theme's values through the Invoker
+		sealed class NightTheme : Java.Lang.Object, IThemeProvider
+		{
+			public PenStyle Grid;
+			public int ThemeId => 9;
+			public float MajorTickLineLength => 4.5f;
+			public PenStyle MajorGridLinesStyle => Grid;
+			public int SciChartSurfaceBackground => 0; public int LegendBackground => 0; public int LabelBackground => 0; public int AxisTooltipBackground => 0;
+			public float MinorTickLineLength => 0;
+			public IResizingGrip DefaultAnnotationGrip => null;
+			public BrushStyle AxisBandsStyle => null; public BrushStyle DefaultTextAnnotationBackgroundBrush => null; public BrushStyle RubberBandFillStyle => null;
+			public BrushStyle RenderableSeriesAreaFillStyle => null; public BrushStyle DefaultMountainFillStyle => null; public BrushStyle DefaultCandleFillUpStyle => null;
+			public BrushStyle DefaultCandleFillDownStyle => null; public BrushStyle DefaultUpBandFillStyle => null; public BrushStyle DefaultDownBandFillStyle => null;
+			public BrushStyle DefaultColumnFillStyle => null;
+			public FontStyle DefaultLabelTextStyle => null; public FontStyle AxisTooltipTextStyle => null; public FontStyle AxisTitleTextStyle => null;
+			public FontStyle TickTextStyle => null; public FontStyle DefaultAxisMarkerAnnotationStyle => null; public FontStyle DefaultTextAnnotationStyle => null;
+			public FontStyle DefaultPieSegmentTitleStyle => null;
+			public PenStyle MinorGridLinesStyle => null; public PenStyle CrossPointerLineStyle => null; public PenStyle CursorLineStyle => null;
+			public PenStyle RolloverLineStyle => null; public PenStyle DefaultLineAnnotationStyle => null; public PenStyle RubberBandStrokeStyle => null;
+			public PenStyle RenderableSeriesAreaBorderStyle => null; public PenStyle DefaultLineSeriesStyle => null; public PenStyle DefaultMountainLineStyle => null;
+			public PenStyle DefaultCandleStrokeUpStyle => null; public PenStyle DefaultCandleStrokeDownStyle => null; public PenStyle DefaultUpBandLineStyle => null;
+			public PenStyle DefaultDownBandLineStyle => null; public PenStyle DefaultColumnLineStyle => null;
+		}
+
+		// H14: Java applies its theme provider to a C# themeable element, which reads the theme's values through the Invoker;
+		// and Java reads a C# theme provider's values through IThemeProvider's connectors (IThemeProviderInvoker's handlers)
 		[Fact]
 		public void H14_ThemeProvider_AppliedToAThemeableElement ()
 		{
@@ -574,6 +600,11 @@ namespace SciChart.Android.Tests
 			var provider = themed.Applied;
 			Assert.Equal ("SciChart.Charting.Themes.IThemeProviderInvoker", provider.GetType ().FullName);
 			Assert.Equal ((7, 6.5f, unchecked ((int) 0xFF1C1C1E)), (provider.ThemeId, provider.MajorTickLineLength, provider.SciChartSurfaceBackground));
+
+			var night = new NightTheme { Grid = Wrap<PenStyle> (JavaHost.New ("com/scichart/drawing/common/PenStyle")) };
+			Assert.Equal (9, JavaHost.CallFromJava (night, "getThemeId", "()I"));
+			Assert.Equal (4.5f, JavaHost.CallFromJava (night, "getMajorTickLineLength", "()F"));
+			Assert.Same (night.Grid, JavaHost.CallFromJava (night, "getMajorGridLinesStyle", "()Lcom/scichart/drawing/common/PenStyle;"));
 		}
 	}
 }

@@ -14,7 +14,6 @@ namespace SciChart.Charting.Numerics.TickCoordinatesProviders
         /// ticks should be drawn on the axis.
         /// </summary>
         /// <returns>Axis tick coordinates</returns>
-        [Register("getTickCoordinates", "()Lcom/scichart/charting/numerics/tickCoordinatesProviders/TickCoordinates;", "GetGetTickCoordinatesHandler")]
-        TickCoordinates TickCoordinates { get; }
+        TickCoordinates TickCoordinates { [Register("getTickCoordinates", "()Lcom/scichart/charting/numerics/tickCoordinatesProviders/TickCoordinates;", "GetGetTickCoordinatesHandler:SciChart.Charting.Numerics.TickCoordinatesProviders.ITickCoordinatesProviderInvoker, SciChart.Android.Charting")] get; }
     }
 }

@@ -16,7 +16,6 @@ namespace SciChart.Charting.Numerics.TickProviders
         /// Returns the tick values for the current axis.
         /// </summary>
         /// <returns>Tick values for the axis</returns>
-        [Register("getTicks", "()Lcom/scichart/charting/numerics/tickProviders/AxisTicks;", "GetGetTicksHandler")]
-        AxisTicks Ticks { get; }
+        AxisTicks Ticks { [Register("getTicks", "()Lcom/scichart/charting/numerics/tickProviders/AxisTicks;", "GetGetTicksHandler:SciChart.Charting.Numerics.TickProviders.ITickProviderInvoker, SciChart.Android.Charting")] get; }
     }
 }
