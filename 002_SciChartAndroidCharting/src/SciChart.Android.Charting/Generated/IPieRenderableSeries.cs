@@ -7,8 +7,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries {
 	[Register ("com/scichart/charting/visuals/renderableSeries/IPieRenderableSeries", "", "SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker")]
 	public partial interface IPieRenderableSeries : global::SciChart.Charting.Themes.IThemeable, global::SciChart.Charting.Visuals.ISciPieChartSurfaceProvider, global::SciChart.Charting.Visuals.RenderableSeries.IRenderableSeriesBase, global::SciChart.Core.Framework.IAttachable, global::SciChart.Core.Framework.IContextProvider {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getCurrentRenderPassData' and count(parameter)=0]"
-		[Register ("getCurrentRenderPassData", "()Lcom/scichart/charting/visuals/renderableSeries/data/IPieDonutRenderPassData;", "GetGetCurrentRenderPassDataHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
-		global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieDonutRenderPassData CurrentRenderPassData { get; }
+		global::SciChart.Charting.Visuals.RenderableSeries.Data.IPieDonutRenderPassData CurrentRenderPassData { [Register ("getCurrentRenderPassData", "()Lcom/scichart/charting/visuals/renderableSeries/data/IPieDonutRenderPassData;", "GetGetCurrentRenderPassDataHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getDrawLabels' and count(parameter)=0]"
 		bool DrawLabels {
@@ -16,8 +15,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries {
 		[Register ("setDrawLabels", "(Z)V", "GetSetDrawLabels_ZHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='hasSegments' and count(parameter)=0]"
-		[Register ("hasSegments", "()Z", "GetHasSegmentsHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
-		bool HasSegments { get; }
+		bool HasSegments { [Register ("hasSegments", "()Z", "GetHasSegmentsHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getHeight' and count(parameter)=0]"
 		float Height {
@@ -40,8 +38,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries {
 		[Register ("setSegmentSpacing", "(F)V", "GetSetSegmentSpacing_FHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSegmentsCollection' and count(parameter)=0]"
-		[Register ("getSegmentsCollection", "()Lcom/scichart/charting/model/PieSegmentCollection;", "GetGetSegmentsCollectionHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
-		global::SciChart.Charting.Model.PieSegmentCollection SegmentsCollection { get; }
+		global::SciChart.Charting.Model.PieSegmentCollection SegmentsCollection { [Register ("getSegmentsCollection", "()Lcom/scichart/charting/model/PieSegmentCollection;", "GetGetSegmentsCollectionHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSelectedSegmentOffset' and count(parameter)=0]"
 		float SelectedSegmentOffset {
@@ -49,8 +46,7 @@ namespace SciChart.Charting.Visuals.RenderableSeries {
 		[Register ("setSelectedSegmentOffset", "(F)V", "GetSetSelectedSegmentOffset_FHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] set; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSelectedSegmentsCollection' and count(parameter)=0]"
-		[Register ("getSelectedSegmentsCollection", "()Lcom/scichart/charting/model/PieSegmentCollection;", "GetGetSelectedSegmentsCollectionHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)]
-		global::SciChart.Charting.Model.PieSegmentCollection SelectedSegmentsCollection { get; }
+		global::SciChart.Charting.Model.PieSegmentCollection SelectedSegmentsCollection { [Register ("getSelectedSegmentsCollection", "()Lcom/scichart/charting/model/PieSegmentCollection;", "GetGetSelectedSegmentsCollectionHandler:SciChart.Charting.Visuals.RenderableSeries.IPieRenderableSeriesInvoker, SciChart.Android.Charting", ApiSince=24)] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.visuals.renderableSeries']/interface[@name='IPieRenderableSeries']/method[@name='getSeriesInfoProvider' and count(parameter)=0]"
 		global::SciChart.Charting.Visuals.RenderableSeries.HitTest.IPieSeriesInfoProvider SeriesInfoProvider {

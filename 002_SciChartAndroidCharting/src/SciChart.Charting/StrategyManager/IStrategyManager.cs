@@ -13,8 +13,7 @@ namespace SciChart.Charting.StrategyManager
         /// <summary>
         /// Returns a current <see cref="CoordinateSystem">coordinate system</see>.
         /// </summary>
-        [Register("getCurrentCoordinateSystem", "()Lcom/scichart/charting/strategyManager/CoordinateSystem;", "GetGetCurrentCoordinateSystemHandler:SciChart.Charting.StrategyManager.IStrategyManagerInvoker, SciChart.Android.Charting")]
-        CoordinateSystem CurrentCoordinateSystem { get; }
+        CoordinateSystem CurrentCoordinateSystem { [Register("getCurrentCoordinateSystem", "()Lcom/scichart/charting/strategyManager/CoordinateSystem;", "GetGetCurrentCoordinateSystemHandler:SciChart.Charting.StrategyManager.IStrategyManagerInvoker, SciChart.Android.Charting")] get; }
     }
 
     [global::Android.Runtime.Register ("com/scichart/charting/strategyManager/IStrategyManager", DoNotGenerateAcw=true)]

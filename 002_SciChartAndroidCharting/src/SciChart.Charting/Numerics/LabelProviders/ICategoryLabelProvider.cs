@@ -38,7 +38,6 @@ namespace SciChart.Charting.Numerics.LabelProviders
 		[Register("transformIndexToData", "(I)Ljava/util/Date;", "GetTransformIndexToData_IHandler:SciChart.Charting.Numerics.LabelProviders.ICategoryLabelProviderInvoker, SciChart.Android.Charting")]
 		Java.Util.Date TransformIndexToData(int index);
 
-		[Register("getBarTimeFrame", "()D", "GetGetBarTimeFrameHandler:SciChart.Charting.Numerics.LabelProviders.ICategoryLabelProviderInvoker, SciChart.Android.Charting")]
-		double BarTimeFrame { get; }
+		double BarTimeFrame { [Register("getBarTimeFrame", "()D", "GetGetBarTimeFrameHandler:SciChart.Charting.Numerics.LabelProviders.ICategoryLabelProviderInvoker, SciChart.Android.Charting")] get; }
     }
 }

@@ -35,7 +35,6 @@ namespace SciChart.Charting.Numerics.LabelProviders
         /// internal formatter.
         /// </summary>
         /// <returns>Observable labels list</returns>
-        [Register("getFormattedTickLabels", "()Ljava/util/List;", "GetGetFormattedTickLabelsHandler:SciChart.Charting.Numerics.LabelProviders.ILabelProviderInvoker, SciChart.Android.Charting")]
-        IList<ICharSequence> FormattedTickLabels { get; }
+        IList<ICharSequence> FormattedTickLabels { [Register("getFormattedTickLabels", "()Ljava/util/List;", "GetGetFormattedTickLabelsHandler:SciChart.Charting.Numerics.LabelProviders.ILabelProviderInvoker, SciChart.Android.Charting")] get; }
     }
 }

@@ -11,14 +11,12 @@ namespace SciChart.Charting.Visuals.Axes {
 		/// <summary>
 		/// Get the latest <see cref="P:SciChart.Charting.Visuals.Axes.IInternalAxis.AxisInfo" />
 		/// </summary>
-		[Register ("getAxisInfo", "()Lcom/scichart/charting/visuals/axes/AxisInfo;", "GetGetAxisInfoHandler:SciChart.Charting.Visuals.Axes.IAxisInfoProviderInvoker, SciChart.Android.Charting")]
-		AxisInfo AxisInfo { get; }
+		AxisInfo AxisInfo { [Register ("getAxisInfo", "()Lcom/scichart/charting/visuals/axes/AxisInfo;", "GetGetAxisInfoHandler:SciChart.Charting.Visuals.Axes.IAxisInfoProviderInvoker, SciChart.Android.Charting")] get; }
 
 		/// <summary>
 		/// Gets the <see cref="P:SciChart.Charting.Visuals.Axes.IInternalAxis.AxisTooltip" />
 		/// </summary>
-		[Register ("getAxisTooltip", "()Lcom/scichart/charting/visuals/axes/IAxisTooltip;", "GetGetAxisTooltipHandler:SciChart.Charting.Visuals.Axes.IAxisInfoProviderInvoker, SciChart.Android.Charting")]
-		IAxisTooltip AxisTooltip { get; }
+		IAxisTooltip AxisTooltip { [Register ("getAxisTooltip", "()Lcom/scichart/charting/visuals/axes/IAxisTooltip;", "GetGetAxisTooltipHandler:SciChart.Charting.Visuals.Axes.IAxisInfoProviderInvoker, SciChart.Android.Charting")] get; }
 
 		/// <summary>
 		/// Gets the axis tooltip attached to the corresponding axis pane for the specified ModifierType(i.e. CursorModifier) <para> This method is helpful

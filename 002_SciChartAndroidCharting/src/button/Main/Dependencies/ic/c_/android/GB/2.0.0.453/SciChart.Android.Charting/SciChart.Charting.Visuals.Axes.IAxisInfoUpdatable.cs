@@ -12,8 +12,7 @@ namespace SciChart.Charting.Visuals.Axes {
 		/// <summary>
 		/// Gets the associated axis
 		/// </summary>
-		[Register ("getAxis", "()Lcom/scichart/charting/visuals/axes/IAxis;", "GetGetAxisHandler:SciChart.Charting.Visuals.Axes.IAxisInfoUpdatableInvoker, SciChart.Android.Charting")]
-		IAxis Axis { get; }
+		IAxis Axis { [Register ("getAxis", "()Lcom/scichart/charting/visuals/axes/IAxis;", "GetGetAxisHandler:SciChart.Charting.Visuals.Axes.IAxisInfoUpdatableInvoker, SciChart.Android.Charting")] get; }
 
 		/// <summary>
 		/// Update the axis info using the data value

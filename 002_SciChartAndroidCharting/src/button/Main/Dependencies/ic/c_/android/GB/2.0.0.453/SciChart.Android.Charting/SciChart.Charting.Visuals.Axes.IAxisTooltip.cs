@@ -11,8 +11,7 @@ namespace SciChart.Charting.Visuals.Axes {
 		/// <summary>
 		/// Gets the associated axis info instance
 		/// </summary>
-		[Register ("getAxisInfo", "()Lcom/scichart/charting/visuals/axes/AxisInfo;", "GetGetAxisInfoHandler:SciChart.Charting.Visuals.Axes.IAxisTooltipInvoker, SciChart.Android.Charting")]
-		AxisInfo AxisInfo { get; }
+		AxisInfo AxisInfo { [Register ("getAxisInfo", "()Lcom/scichart/charting/visuals/axes/AxisInfo;", "GetGetAxisInfoHandler:SciChart.Charting.Visuals.Axes.IAxisTooltipInvoker, SciChart.Android.Charting")] get; }
 
 		/// <summary>
 		/// Updates the tooltip label if it's visible

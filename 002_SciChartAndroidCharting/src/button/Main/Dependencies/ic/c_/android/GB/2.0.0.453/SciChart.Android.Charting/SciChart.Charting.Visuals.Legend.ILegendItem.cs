@@ -12,8 +12,7 @@ namespace SciChart.Charting.Visuals.Legend {
 		/// <summary>
 		/// Gets the item view
 		/// </summary>
-		[Register ("getItemView", "()Landroid/view/View;", "GetGetItemViewHandler:SciChart.Charting.Visuals.Legend.ILegendItemInvoker, SciChart.Android.Charting")]
-		global::Android.Views.View ItemView { get; }
+		global::Android.Views.View ItemView { [Register ("getItemView", "()Landroid/view/View;", "GetGetItemViewHandler:SciChart.Charting.Visuals.Legend.ILegendItemInvoker, SciChart.Android.Charting")] get; }
 
 		/// <summary>
 		/// Binds series info to the legend item view

@@ -8,8 +8,7 @@ namespace SciChart.Core.Model {
 	public partial interface IValues : global::SciChart.Core.Framework.ICleanable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.model']/interface[@name='IValues']/method[@name='getValuesType' and count(parameter)=0]"
-		[Register ("getValuesType", "()Ljava/lang/Class;", "GetGetValuesTypeHandler:SciChart.Core.Model.IValuesInvoker, SciChart.Android.Core\u0026__md_closure")]
-		global::Java.Lang.Class ValuesType { get; }
+		global::Java.Lang.Class ValuesType { [Register ("getValuesType", "()Ljava/lang/Class;", "GetGetValuesTypeHandler:SciChart.Core.Model.IValuesInvoker, SciChart.Android.Core\u0026__md_closure")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.core.model']/interface[@name='IValues']/method[@name='size' and count(parameter)=0]"
 		[Register ("size", "()I", "GetSizeHandler:SciChart.Core.Model.IValuesInvoker, SciChart.Android.Core\u0026__md_closure")]

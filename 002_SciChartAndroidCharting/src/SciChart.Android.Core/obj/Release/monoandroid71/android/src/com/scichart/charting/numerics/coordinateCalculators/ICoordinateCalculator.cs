@@ -8,40 +8,31 @@ namespace SciChart.Charting.Numerics.CoordinateCalculators
 	public interface ICoordinateCalculator : IJavaObject {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='getCoordinatesOffset' and count(parameter)=0]"
-		[Register ("getCoordinatesOffset", "()I", "GetGetCoordinatesOffsetHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		int CoordinatesOffset { get; }
+		int CoordinatesOffset { [Register ("getCoordinatesOffset", "()I", "GetGetCoordinatesOffsetHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='hasFlippedCoordinates' and count(parameter)=0]"
-		[Register ("hasFlippedCoordinates", "()Z", "GetHasFlippedCoordinatesHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		bool HasFlippedCoordinates { get; }
+		bool HasFlippedCoordinates { [Register ("hasFlippedCoordinates", "()Z", "GetHasFlippedCoordinatesHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='isCategoryAxisCalculator' and count(parameter)=0]"
-		[Register ("isCategoryAxisCalculator", "()Z", "GetIsCategoryAxisCalculatorHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		bool IsCategoryAxisCalculator { get; }
+		bool IsCategoryAxisCalculator { [Register ("isCategoryAxisCalculator", "()Z", "GetIsCategoryAxisCalculatorHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='isHorizontalAxisCalculator' and count(parameter)=0]"
-		[Register ("isHorizontalAxisCalculator", "()Z", "GetIsHorizontalAxisCalculatorHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		bool IsHorizontalAxisCalculator { get; }
+		bool IsHorizontalAxisCalculator { [Register ("isHorizontalAxisCalculator", "()Z", "GetIsHorizontalAxisCalculatorHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='isLogarithmicAxisCalculator' and count(parameter)=0]"
-		[Register ("isLogarithmicAxisCalculator", "()Z", "GetIsLogarithmicAxisCalculatorHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		bool IsLogarithmicAxisCalculator { get; }
+		bool IsLogarithmicAxisCalculator { [Register ("isLogarithmicAxisCalculator", "()Z", "GetIsLogarithmicAxisCalculatorHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='isXAxisCalculator' and count(parameter)=0]"
-		[Register ("isXAxisCalculator", "()Z", "GetIsXAxisCalculatorHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		bool IsXAxisCalculator { get; }
+		bool IsXAxisCalculator { [Register ("isXAxisCalculator", "()Z", "GetIsXAxisCalculatorHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='getMaxAsDouble' and count(parameter)=0]"
-		[Register ("getMaxAsDouble", "()D", "GetGetMaxAsDoubleHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		double MaxAsDouble { get; }
+		double MaxAsDouble { [Register ("getMaxAsDouble", "()D", "GetGetMaxAsDoubleHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='getMinAsDouble' and count(parameter)=0]"
-		[Register ("getMinAsDouble", "()D", "GetGetMinAsDoubleHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		double MinAsDouble { get; }
+		double MinAsDouble { [Register ("getMinAsDouble", "()D", "GetGetMinAsDoubleHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='getViewportDimension' and count(parameter)=0]"
-		[Register ("getViewportDimension", "()I", "GetGetViewportDimensionHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
-		int ViewportDimension { get; }
+		int ViewportDimension { [Register ("getViewportDimension", "()I", "GetGetViewportDimensionHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")] get; }
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.scichart.charting.numerics.coordinateCalculators']/interface[@name='ICoordinateCalculator']/method[@name='getCoordinate' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("getCoordinate", "(D)F", "GetGetCoordinate_DHandler:SciChart.Charting.Numerics.CoordinateCalculators.ICoordinateCalculatorInvoker, SciChart.Android.Charting")]
