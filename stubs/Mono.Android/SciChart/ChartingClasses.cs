@@ -11,10 +11,8 @@ namespace StandIn
 
 		static bool registered;
 
-#pragma warning disable CA2255 // the stand-in registers its class facts when Mono.Android loads
 		[ModuleInitializer]
 		internal static void Init () => Register ();
-#pragma warning restore CA2255
 
 		internal static void Register ()
 		{

@@ -12,10 +12,8 @@ namespace StandIn
 		const string Package = "com/scichart/core/model/";
 		static bool registered;
 
-#pragma warning disable CA2255 // the stand-in registers its behaviours when Mono.Android loads
 		[ModuleInitializer]
 		internal static void Init () => Register ();
-#pragma warning restore CA2255
 
 		public static void Register ()
 		{
@@ -56,7 +54,7 @@ namespace StandIn
 		// <init>: ()V, (I)V with a capacity, ([X)V with the first items
 		static List<T> Init<T> (object[] args, string sig)
 		{
-			var p = Parameters (sig);
+			var p = Signatures.Parameters (sig);
 			if (p.Count == 0)
 				return new List<T> ();
 			if (p [0] == "I")
@@ -70,7 +68,7 @@ namespace StandIn
 		static object Add<T> (JObject self, object[] args, string sig)
 		{
 			var list = Items<T> (self);
-			var p = Parameters (sig);
+			var p = Signatures.Parameters (sig);
 			if (p.Count == 1 && p [0].StartsWith ("[", StringComparison.Ordinal))
 				AddRange (list, args [0], 0, -1);
 			else if (p.Count == 3)
@@ -168,20 +166,5 @@ namespace StandIn
 		static Exception OutOfBounds (int index, int length) =>
 			new IndexOutOfRangeException ("java.lang.ArrayIndexOutOfBoundsException: length=" + length + "; index=" + index);
 
-		// "(I[DII)V" -> ["I", "[D", "I", "I"]
-		static List<string> Parameters (string sig)
-		{
-			var list = new List<string> ();
-			if (string.IsNullOrEmpty (sig) || sig [0] != '(')
-				return list;
-			for (int i = 1; i < sig.Length && sig [i] != ')';) {
-				int start = i;
-				while (sig [i] == '[')
-					i++;
-				i = sig [i] == 'L' ? sig.IndexOf (';', i) + 1 : i + 1;
-				list.Add (sig.Substring (start, i - start));
-			}
-			return list;
-		}
 	}
 }

@@ -107,7 +107,7 @@ namespace StandIn
 				var array = System.Array.CreateInstance (ElementType (l.Kind), items.Count);
 				for (int n = 0; n < items.Count; n++)
 					array.SetValue (items [n], n);
-				return JavaHost.Array (ElementSig (l.Kind), array);
+				return JavaHost.Array (DataRanges.ElementSig (l.Kind), array);
 			});
 
 			// ISmartList and IDataDistributionProvider
@@ -345,10 +345,11 @@ namespace StandIn
 		}
 
 		// The values of a com/scichart/core/model IValues, read through its size () and get (int).
-		static List<object> ValuesOf (JObject values)
+		static List<object> ValuesOf (JObject values) => ValuesOf (values, KindOfValues (values));
+
+		internal static List<object> ValuesOf (JObject values, Kind kind)
 		{
-			var kind = KindOfValues (values);
-			string getSig = "(I)" + (kind == Kind.Date ? "Ljava/util/Date;" : ElementSig (kind));
+			string getSig = "(I)" + (kind == Kind.Date ? "Ljava/util/Date;" : DataRanges.ElementSig (kind));
 			int size = (int) JavaHost.Call (values, "size", "()I");
 			var result = new List<object> (size);
 			for (int n = 0; n < size; n++)
@@ -357,13 +358,17 @@ namespace StandIn
 		}
 
 		// DoubleValues, ..., DateValues (or a subclass) by name, else what its getValuesType () answers
-		static Kind KindOfValues (JObject values)
+		static Kind KindOfValues (JObject values) =>
+			NamedValuesKind (values.Class) ?? DataRanges.KindOfValueClass ((JObject) JavaHost.Call (values, "getValuesType", "()Ljava/lang/Class;"));
+
+		// DoubleValues, ..., DateValues (or a subclass of one) -> its kind; null for another class
+		internal static Kind? NamedValuesKind (JClass cls)
 		{
-			for (var c = values.Class; c != null; c = c.Super)
+			for (var c = cls; c != null; c = c.Super)
 				foreach (Kind kind in Enum.GetValues (typeof (Kind)))
 					if (c.Name == "com/scichart/core/model/" + kind + "Values")
 						return kind;
-			return DataRanges.KindOfValueClass ((JObject) JavaHost.Call (values, "getValuesType", "()Ljava/lang/Class;"));
+			return null;
 		}
 
 		static void CheckIndex (SciList l, int index)
@@ -550,18 +555,6 @@ namespace StandIn
 				dest [n] = Number (src, slot);
 			}
 			return null;
-		}
-
-		static string ElementSig (Kind kind)
-		{
-			switch (kind) {
-			case Kind.Double: return "D";
-			case Kind.Float: return "F";
-			case Kind.Integer: return "I";
-			case Kind.Short: return "S";
-			case Kind.Byte: return "B";
-			default: return "J";
-			}
 		}
 
 		static Type ElementType (Kind kind)

@@ -276,6 +276,19 @@ namespace StandIn
 			return ToJava (kind == Kind.Double || kind == Kind.Float ? FromDouble (Convert.ToDouble (v), kind) : FromLong (ToLong (v), kind), kind);
 		}
 
+		// the JNI signature of a primitive array element of a kind (dates as long ms)
+		internal static string ElementSig (Kind kind)
+		{
+			switch (kind) {
+			case Kind.Double: return "D";
+			case Kind.Float: return "F";
+			case Kind.Integer: return "I";
+			case Kind.Short: return "S";
+			case Kind.Byte: return "B";
+			default: return "J";
+			}
+		}
+
 		static string BoxClass (Kind kind) => kind == Kind.Integer ? "java/lang/Integer" : "java/lang/" + kind;
 
 		// .NET primitive (long ms for dates) -> Java value

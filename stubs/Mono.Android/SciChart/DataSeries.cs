@@ -88,10 +88,8 @@ namespace StandIn
 
 		static bool registered, hierarchyDone;
 
-#pragma warning disable CA2255 // the stand-in registers its behaviours when Mono.Android loads
 		[ModuleInitializer]
 		internal static void Init () => Register ();
-#pragma warning restore CA2255
 
 		public static void Register ()
 		{
@@ -425,7 +423,7 @@ namespace StandIn
 		// an IValues, a java/util collection or any Iterable), checked whole before anything changes.
 		static object Write (JObject self, Series s, Op op, int index, Column[] cols, object[] args, int first, string sig)
 		{
-			var paramSigs = Parameters (sig);
+			var paramSigs = Signatures.Parameters (sig);
 			bool many = IsMany (args [first], paramSigs.Count > first ? paramSigs [first] : null);
 			var items = new List<object>[cols.Length];
 			for (int n = 0; n < cols.Length; n++) {
@@ -715,7 +713,7 @@ namespace StandIn
 			var window = args [0] as JObject ?? throw new NullReferenceException ("java.lang.NullPointerException: getWindowedYRange (null, ...)");
 			bool positive = args.Length > 1 && Convert.ToBoolean (JavaHost.Unbox (args [1]));
 			int start, end;
-			var paramSigs = Parameters (sig);
+			var paramSigs = Signatures.Parameters (sig);
 			bool isIndexRange = paramSigs.Count > 0
 				? paramSigs [0] == "L" + DataPkg + "IndexRange;"
 				: !window.Class.IsAssignableTo ("com/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator");
@@ -968,15 +966,8 @@ namespace StandIn
 			bool isValues = valuesKind.HasValue;
 			if (o.Value is IList items && !(o.Value is string))
 				return items.Cast<object> ().ToList ();
-			if (isValues) {
-				var kind = valuesKind.Value;
-				string getSig = "(I)" + (kind == Kind.Date ? "Ljava/util/Date;" : ElementSig (kind));
-				int size = (int) JavaHost.Call (o, "size", "()I");
-				var result = new List<object> (size);
-				for (int n = 0; n < size; n++)
-					result.Add (JavaHost.Call (o, "get", getSig, n));
-				return result;
-			}
+			if (isValues)
+				return DataLists.ValuesOf (o, valuesKind.Value);
 			if (o.Class.IsAssignableTo (DataPkg + "ISciList") || o.Class.IsAssignableTo (DataPkg + "ISmartList") || o.Class.IsAssignableTo ("java/util/Collection")) {
 				if (JavaHost.Call (o, "toArray", "()[Ljava/lang/Object;") is JObject array && array.Value is IList a)
 					return a.Cast<object> ().ToList ();
@@ -993,12 +984,9 @@ namespace StandIn
 		// anything else
 		static Kind? KindOfValues (JObject values)
 		{
-			for (var c = values.Class; c != null; c = c.Super)
-				foreach (Kind kind in Enum.GetValues (typeof (Kind)))
-					if (c.Name == "com/scichart/core/model/" + kind + "Values")
-						return kind;
-			if (!values.Class.IsAssignableTo ("com/scichart/core/model/IValues"))
-				return null;
+			var named = DataLists.NamedValuesKind (values.Class);
+			if (named.HasValue || !values.Class.IsAssignableTo ("com/scichart/core/model/IValues"))
+				return named;
 			return DataRanges.KindOfValueClass ((JObject) JavaHost.Call (values, "getValuesType", "()Ljava/lang/Class;"));
 		}
 
@@ -1068,32 +1056,5 @@ namespace StandIn
 		static Exception OutOfBounds (int index, int size) =>
 			new ArgumentOutOfRangeException (nameof (index), "java.lang.IndexOutOfBoundsException: Index: " + index + ", Size: " + size);
 
-		static string ElementSig (Kind kind)
-		{
-			switch (kind) {
-			case Kind.Double: return "D";
-			case Kind.Float: return "F";
-			case Kind.Integer: return "I";
-			case Kind.Short: return "S";
-			case Kind.Byte: return "B";
-			default: return "J";
-			}
-		}
-
-		// "(I[DII)V" -> ["I", "[D", "I", "I"]
-		static List<string> Parameters (string sig)
-		{
-			var list = new List<string> ();
-			if (string.IsNullOrEmpty (sig) || sig [0] != '(')
-				return list;
-			for (int i = 1; i < sig.Length && sig [i] != ')';) {
-				int start = i;
-				while (sig [i] == '[')
-					i++;
-				i = sig [i] == 'L' ? sig.IndexOf (';', i) + 1 : i + 1;
-				list.Add (sig.Substring (start, i - start));
-			}
-			return list;
-		}
 	}
 }
