@@ -23,6 +23,7 @@ using SciChart.Data.Model;
 using SciChart.Drawing.Common;
 using StandIn;
 using Xunit;
+using static SciChart.Android.Tests.JavaPeers;
 
 namespace SciChart.Android.Tests
 {
@@ -32,11 +33,8 @@ namespace SciChart.Android.Tests
 	public class ChartingModelTests
 	{
 		const string Pkg = "com/scichart/charting/";
-		static Java.Lang.Class DoubleClass => Java.Lang.Double.ValueOf (0).Class;
-		static Java.Lang.Double D (double value) => Java.Lang.Double.ValueOf (value);
 		static Java.Lang.IComparable[] Ds (params double[] values) => values.Select (v => (Java.Lang.IComparable) D (v)).ToArray ();
 		static double[] Items (ISciList list) => Enumerable.Range (0, list.Size ()).Select (n => ((Java.Lang.Double) list.Get (n)).DoubleValue ()).ToArray ();
-		static T Wrap<T> (JObject o) where T : class, IJavaObject => Java.Lang.Object.GetObject<T> (o.Handle, JniHandleOwnership.DoNotTransfer);
 
 		// H1: an OHLC series takes single points, arrays, inserts, updates and removals, and answers its columns and ranges
 		[Fact]

@@ -12,6 +12,7 @@ using SciChart.Charting.Visuals.RenderableSeries.PaletteProviders;
 using SciChart.Drawing.Common;
 using StandIn;
 using Xunit;
+using static SciChart.Android.Tests.JavaPeers;
 
 namespace SciChart.Android.Tests
 {
@@ -22,10 +23,6 @@ namespace SciChart.Android.Tests
 		const string RsPkg = "com/scichart/charting/visuals/renderableSeries/";
 		const string DrawPkg = "Lcom/scichart/drawing/common/";
 
-		static T Wrap<T> (JObject javaObject) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (javaObject.Handle, JniHandleOwnership.DoNotTransfer);
-
-		static Java.Lang.Class DoubleClass => Java.Lang.Double.ValueOf (0).Class;
 		static JObject JavaDoubleClass => JavaHost.Get (DoubleClass.Handle);
 
 		// styles as the Java library makes them

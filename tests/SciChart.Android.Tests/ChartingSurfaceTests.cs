@@ -20,6 +20,7 @@ using StandIn;
 using Xunit;
 using View = Android.Views.View;
 using ViewGroup = Android.Views.ViewGroup;
+using static SciChart.Android.Tests.JavaPeers;
 
 namespace SciChart.Android.Tests
 {
@@ -36,9 +37,6 @@ namespace SciChart.Android.Tests
 		const string CreateLegendItemSig = "(Landroid/view/ViewGroup;)L" + Pkg + "visuals/legend/ILegendItem;";
 		const string BindSeriesInfoSig = "(Ljava/lang/Object;L" + Pkg + "visuals/legend/SciChartLegend;)V";
 		const string GroupSurfaceSig = "(L" + SurfaceClass + ";)V";
-
-		static T Wrap<T> (JObject javaObject) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (javaObject.Handle, JniHandleOwnership.DoNotTransfer);
 
 		static IntPtr HandleOf (object javaValue) => ((JObject) javaValue).Handle;
 

@@ -8,15 +8,14 @@ using SciChart.Data.Numerics.Math;
 using SciChart.Data.Numerics.PointResamplers;
 using StandIn;
 using Xunit;
+using static SciChart.Android.Tests.JavaPeers;
 
 namespace SciChart.Android.Tests
 {
 	// The Data part (SciChart.Android.Data) through its bindings, on the stand-in host.
 	public class DataTests
 	{
-		static Java.Lang.Class DoubleClass => Java.Lang.Double.ValueOf (0).Class;
 		static Java.Lang.Class IntegerClass => Java.Lang.Integer.ValueOf (0).Class;
-		static Java.Lang.Double D (double value) => Java.Lang.Double.ValueOf (value);
 
 		// D1: the numeric ranges, through their typed IRange<T> members and the Java-side computations
 		[Fact]

@@ -3,6 +3,7 @@ using Android.Runtime;
 using SciChart.Drawing.Common;
 using StandIn;
 using Xunit;
+using static SciChart.Android.Tests.JavaPeers;
 
 namespace SciChart.Android.Tests
 {
@@ -61,9 +62,6 @@ namespace SciChart.Android.Tests
 				Events.Add ("draw, viewport width " + renderContext.ViewportWidth);
 			}
 		}
-
-		static T Wrap<T> (JObject javaObject) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (javaObject.Handle, JniHandleOwnership.DoNotTransfer);
 
 		[Fact]
 		public void AssetManagerStylesAndRendererRoundTripThroughJava ()
