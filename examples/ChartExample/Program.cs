@@ -1,7 +1,6 @@
-// The one short example: it does the host's part (the stand-in's Android context and Java side, see stubs/)
+// The one short example: it does the host's part (an Android context, a Java surface as a layout makes it, events fired from Java; the stand-in is in stubs/)
 // and uses each built part of the bindings as an app would, printing what came back.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using Android.Runtime;
 using Java.Interop;
@@ -48,17 +47,8 @@ static class Program
 		xyz.Append (Values (1, 2, 3, 4), Values (10, 30, 20, 40), Values (5, 6, 7, 8));
 		Console.WriteLine ($"XyzDataSeries: {xyz.Count} points, x {xyz.XMin}..{xyz.XMax}, y {xyz.YMin}..{xyz.YMax}");
 
-		// The host's part of the Java library: a chart surface holds its collections, which keep what is added.
-		JavaHost.DefineClass ("com/scichart/core/observable/ObservableCollection", null, "java/util/List");
-		JavaHost.Define ("com/scichart/core/observable/ObservableCollection", "<init>", (self, args, sig) => { self.Value = new List<object> (); return null; });
-		JavaHost.DefineClass ("com/scichart/charting/visuals/SciPieChartSurface", null, "com/scichart/charting/visuals/ISciPieChartSurface");
+		// one chart: two axes, a series over the data series, a modifier and an annotation, kept by the surface's collections
 		var surface = new SciChartSurface (context);
-		var model = "com/scichart/charting/model/";
-		foreach (var (field, collection) in new [] { ("xAxes", "AxisCollection"), ("yAxes", "AxisCollection"), ("renderableSeries", "RenderableSeriesCollection"),
-				("chartModifiers", "ChartModifierCollection"), ("annotations", "AnnotationCollection") })
-			JavaHost.Get (surface.Handle).Fields [field] = JavaHost.New (model + collection);
-
-		// one chart: two axes, a series over the data series, a modifier and an annotation
 		ISciChartSurface chart = surface.JavaCast<ISciChartSurface> ();
 		chart.XAxes.Add (new NumericAxis (context) { AxisTitle = "Time" });
 		chart.YAxes.Add (new NumericAxis (context) { AxisTitle = "Value", AxisAlignment = AxisAlignment.Left });
@@ -77,9 +67,8 @@ static class Program
 		JavaHost.CallFromJava ((IJavaObject) JavaHost.GetField (threshold, "onAnnotationDragListener"), "onDragDelta",
 			"(Lcom/scichart/charting/visuals/annotations/IAnnotation;FF)V", threshold, 0f, -12.5f);
 
-		// a pie chart
+		// a pie chart: a Java SciPieChartSurface, as a layout makes it
 		var pieSurface = Java.Lang.Object.GetObject<ISciPieChartSurface> (JavaHost.New ("com/scichart/charting/visuals/SciPieChartSurface").Handle, JniHandleOwnership.DoNotTransfer);
-		JavaHost.Get (pieSurface.Handle).Fields ["renderableSeries"] = JavaHost.New (model + "PieRenderableSeriesCollection");
 		pieSurface.HoleRadius = 40f;
 		pieSurface.RenderableSeries.Add (new PieRenderableSeries { SeriesName = "Fruit", StartAngle = 90f });
 		var pie = (PieRenderableSeries) pieSurface.RenderableSeries.Get (0);

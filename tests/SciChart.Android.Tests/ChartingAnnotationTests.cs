@@ -18,17 +18,6 @@ namespace SciChart.Android.Tests
 	{
 		const string Annotations = "com/scichart/charting/visuals/annotations/";
 
-		// Java-library facts the bindings cannot tell the stand-in: the SciChart observable collections are java.util.Lists
-		// (their contents are held as the stand-in holds a list's), and the Java SciChartSurface is an ISciChartSurface.
-		static ChartingAnnotationTests ()
-		{
-			foreach (var collection in new [] { Annotations + "AnnotationLabelCollection", "com/scichart/charting/model/ChartModifierCollection", "com/scichart/charting/model/PieChartModifierCollection" }) {
-				JavaHost.DefineClass (collection, null, "java/util/List");
-				JavaHost.Define (collection, "<init>", (self, a, sig) => { self.Value = new List<object> (); return null; });
-			}
-			JavaHost.DefineClass ("com/scichart/charting/visuals/SciChartSurface", null, "com/scichart/charting/visuals/ISciChartSurface");
-		}
-
 		// H8: each annotation kind is made from a Context, placed by coordinates and coordinate mode, and takes labels.
 		[Fact]
 		public void H8_AnnotationKinds_MadeFromContext_PlacedByCoordinates_Labelled ()
@@ -139,7 +128,6 @@ namespace SciChart.Android.Tests
 		public void H9_Modifiers_MadeConfigured_AddedToSurfaceModifierCollection ()
 		{
 			var surface = new SciChartSurface (JavaHost.NewContext ());
-			JavaHost.Get (surface.Handle).Fields ["chartModifiers"] = JavaHost.New ("com/scichart/charting/model/ChartModifierCollection");   // as the Java constructor does
 			var chart = Java.Interop.JavaObjectExtensions.JavaCast<ISciChartSurface> (surface);
 
 			var zoomPan = new ZoomPanModifier { Direction = SciChart.Charting.Direction2D.XDirection, ClipModeX = SciChart.Charting.ClipMode.StretchAtExtents, ZoomExtentsY = true };

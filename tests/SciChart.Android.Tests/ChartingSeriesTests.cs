@@ -113,8 +113,8 @@ namespace SciChart.Android.Tests
 			Assert.Equal ((1.5, ErrorType.Relative), (fixedErrors.ErrorHigh, fixedErrors.ErrorType));
 			var heatmap = (FastUniformHeatmapRenderableSeries) all [11].Series;
 			Assert.Equal ((-1d, 4d, true), (heatmap.Minimum, heatmap.Maximum, heatmap.DrawTextInCell));
-			// Java's pair is isDigitalLine()/setIsDigitalLine(Z): the stand-in's plain rule keeps what the setter stored as "isDigitalLine"
-			Assert.Equal (true, JavaHost.GetField (all [0].Series, "isDigitalLine"));
+			// Java's pair is isDigitalLine()/setIsDigitalLine(Z)
+			Holds (true, all [0].Series, "isDigitalLine", ((FastLineRenderableSeries) all [0].Series).IsDigitalLine);
 			Holds (fill, all [2].Series, "areaStyle", ((FastMountainRenderableSeries) all [2].Series).AreaStyle);
 
 			// Java's DrawablePointMarker draws each point through the app's marker
@@ -207,30 +207,10 @@ namespace SciChart.Android.Tests
 			Assert.Contains ("IFillPaletteProvider", e.Message);
 		}
 
-		// Java's stacked collections are ObservableCollections of their series; the stand-in's plain behaviour keeps no list,
-		// so the test plays that part of the Java library for the stacked collections only.
-		static void JavaStackedCollectionsHoldTheirSeries ()
-		{
-			const string Base = RsPkg + "StackedSeriesCollectionBase";
-			List<object> Items (JObject self) => (List<object>) (self.Value ??= new List<object> ());
-			JavaHost.Define (Base, "add", (self, args, sig) => {
-				if (args.Length == 2)
-					Items (self).Insert ((int) args [0], args [1]);
-				else
-					Items (self).Add (args [0]);
-				return args.Length == 2 ? null : (object) true;
-			});
-			JavaHost.Define (Base, "get", (self, args, sig) => Items (self) [(int) args [0]]);
-			JavaHost.Define (Base, "size", (self, args, sig) => Items (self).Count);
-			JavaHost.Define (RsPkg + "VerticallyStackedColumnsCollection", "getFirstDataSeries", (self, args, sig) =>
-				JavaHost.Call ((JObject) Items (self) [0], "getDataSeries", "()L" + DsPkg + "IDataSeries;"));
-		}
-
 		// H5: stacked columns and mountains go into vertically stacked collections, and those into a horizontally stacked one
 		[Fact]
 		public void H5_StackedSeries_AreAddedToStackedCollections ()
 		{
-			JavaStackedCollectionsHoldTheirSeries ();
 			var xy = JavaSeries<IXyDataSeries> ("XyDataSeries", JavaDoubleClass, JavaDoubleClass);
 			var first = new StackedColumnRenderableSeries { DataSeries = xy };
 			var second = new StackedColumnRenderableSeries { DataSeries = xy, StrokeStyle = Pen () };
@@ -253,6 +233,20 @@ namespace SciChart.Android.Tests
 			sideBySide.Add (new VerticallyStackedColumnsCollection ());
 			Assert.Equal ((2, SpacingMode.Relative, 0.25), (sideBySide.Size (), sideBySide.SpacingMode, sideBySide.Spacing));
 			Assert.Same (columns, sideBySide.Get (0));
+		}
+
+		// X2: an event that hands its listener to Java with add...Listener fires when Java calls that listener back
+		[Fact]
+		public void X2_StackedIsSelectedChange_FiredFromJavaThroughTheListenerItWasHanded ()
+		{
+			var columns = new VerticallyStackedColumnsCollection ();
+			var seen = new List<(object Sender, IRenderableSeries Series)> ();
+			columns.IsSelectedChange += (s, e) => seen.Add ((s, e.RenderableSeries));
+			var listener = (IJavaObject) Assert.Single (JavaHost.CallArgs (columns, "addIsSelectedChangeListener")) [0];
+			JavaHost.CallFromJava (listener, "onRenderableSeriesChanged", "(L" + RsPkg + "IRenderableSeries;)V", columns);
+			var (sender, series) = Assert.Single (seen);
+			Assert.Same (columns, sender);
+			Assert.Same (columns, series);
 		}
 
 		// H5: a stacked mountain that Java hands back as a stacked column is refused by the column Invoker
@@ -288,12 +282,7 @@ namespace SciChart.Android.Tests
 		[Fact]
 		public void H6_PieAndDonutCharts_TakeSeriesSegmentsAndDrawingManagers ()
 		{
-			// what the Java library declares: its SciPieChartSurface is an ISciPieChartSurface, its PieSegment an IPieSegment
-			JavaHost.DefineClass (VisualsPkg + "SciPieChartSurface", null, VisualsPkg + "ISciPieChartSurface");
-			JavaHost.DefineClass (RsPkg + "PieSegment", null, RsPkg + "IPieSegment");
-			var javaSurface = JavaHost.New (VisualsPkg + "SciPieChartSurface");
-			javaSurface.Fields ["renderableSeries"] = JavaHost.New ("com/scichart/charting/model/PieRenderableSeriesCollection");
-			var surface = Wrap<ISciPieChartSurface> (javaSurface);
+			var surface = Wrap<ISciPieChartSurface> (JavaHost.New (VisualsPkg + "SciPieChartSurface"));   // as a layout makes it
 			surface.HoleRadius = 40f;
 			surface.SeriesSpacing = 8f;
 			Assert.Equal ((40f, 8f), (surface.HoleRadius, surface.SeriesSpacing));
@@ -303,7 +292,10 @@ namespace SciChart.Android.Tests
 			var collection = surface.RenderableSeries;
 			collection.Add (pie);
 			collection.Add (donut);
-			Assert.Equal (new [] { "add(Ljava/lang/Object;)Z", "add(Ljava/lang/Object;)Z" }, JavaHost.CallLog (collection));
+			Assert.Equal ((2, pie, donut), (collection.Size (), collection.Get (0), collection.Get (1)));
+			SciChart.Charting.Modifiers.IPieChartModifier tooltip = new SciChart.Charting.Modifiers.PieChartTooltipModifier ();
+			surface.ChartModifiers.Add (tooltip);
+			Assert.Equal (new [] { tooltip }, surface.ChartModifiers);
 			Assert.Equal (("Fruit", 90f, true, 2f, 0.5f), (pie.SeriesName, pie.StartAngle, pie.DrawLabels, donut.SegmentSpacing, donut.Scale));
 
 			var fill = Brush ();
@@ -315,10 +307,10 @@ namespace SciChart.Android.Tests
 			Assert.Equal ((40d, "Apples", true), (apples.Value, apples.Title, apples.IsSelected));
 			Holds (fill, apples, "fillStyle", apples.FillStyle);
 			var pears = Wrap<IPieSegment> (JavaHost.New (RsPkg + "PieSegment"));
-			// Java's PieDonutRenderableSeriesBase keeps its segments in a PieSegmentCollection
-			JavaHost.Get (pie.Handle).Fields ["segmentsCollection"] = JavaHost.New ("com/scichart/charting/model/PieSegmentCollection");
 			pie.SegmentsCollection.Add ((Java.Lang.Object) apples);
-			Assert.Equal (new [] { "add(Ljava/lang/Object;)Z" }, JavaHost.CallLog (pie.SegmentsCollection));
+			donut.SegmentsCollection.Add ((Java.Lang.Object) pears);
+			Assert.Equal ((1, 1), (pie.SegmentsCollection.Size (), donut.SegmentsCollection.Size ()));
+			Assert.Equal (new object [] { apples, pears }, new [] { pie.SegmentsCollection.Get (0), donut.SegmentsCollection.Get (0) });
 
 			// the donut drawing manager hands the segments to Java as a java.util.List
 			object[] drawn = null;

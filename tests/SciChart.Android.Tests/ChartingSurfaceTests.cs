@@ -4,9 +4,11 @@ using System.Linq;
 using Android.Runtime;
 using Java.Interop;
 using SciChart.Charting.Model;
+using SciChart.Charting.Modifiers;
 using SciChart.Charting.Themes;
 using SciChart.Charting.Utility;
 using SciChart.Charting.Visuals;
+using SciChart.Charting.Visuals.Annotations;
 using SciChart.Charting.Visuals.Axes;
 using SciChart.Charting.Visuals.Legend;
 using SciChart.Charting.Visuals.RenderableSeries;
@@ -63,15 +65,6 @@ namespace SciChart.Android.Tests
 		}
 
 		static List<JavaCall> Calls (IJavaObject target) => JavaHost.Get (target.Handle).Value as List<JavaCall> ?? new List<JavaCall> ();
-
-		// A collection of the Java library (AxisCollection, RenderableSeriesCollection) whose add() keeps what it was given.
-		static JObject RecordingCollection (string collectionClass)
-		{
-			string recording = "charting/surface/tests/Recording" + collectionClass.Substring (collectionClass.LastIndexOf ('/') + 1);
-			JavaHost.DefineClass (recording, collectionClass);
-			Record (recording, true, "add");
-			return JavaHost.New (recording);
-		}
 
 		// ---- the app's side ----
 
@@ -214,28 +207,26 @@ namespace SciChart.Android.Tests
 			var context = JavaHost.NewContext ();
 			var surface = new SciChartSurface (context);
 			Assert.Same (context, JavaHost.GetField (surface, "context"));
-			// Java's surface holds its axis and series collections
-			var javaSurface = JavaHost.Get (surface.Handle);
-			javaSurface.Fields ["xAxes"] = RecordingCollection (Pkg + "model/AxisCollection");
-			javaSurface.Fields ["yAxes"] = RecordingCollection (Pkg + "model/AxisCollection");
-			javaSurface.Fields ["renderableSeries"] = RecordingCollection (Pkg + "model/RenderableSeriesCollection");
-
+			// the surface's own collections keep what the app adds
 			ISciChartSurface chart = surface.JavaCast<ISciChartSurface> ();
 			var xAxis = new NumericAxis (context);
 			var yAxis = new NumericAxis (context);
 			var line = new FastLineRenderableSeries ();
+			var zoom = new ZoomPanModifier ();
+			var threshold = new HorizontalLineAnnotation (context);
 			chart.XAxes.Add (xAxis);
 			chart.YAxes.Add (yAxis);
 			chart.RenderableSeries.Add (line);
+			chart.ChartModifiers.Add (zoom);
+			chart.Annotations.Add (threshold);
 			chart.ZoomExtents ();
 
 			Assert.Equal (surface.Handle, chart.Handle);
-			Assert.Equal (xAxis.Handle, HandleOf (Assert.Single (Calls (chart.XAxes)).Args [0]));
-			Assert.Equal (yAxis.Handle, HandleOf (Assert.Single (Calls (chart.YAxes)).Args [0]));
-			Assert.Equal (line.Handle, HandleOf (Assert.Single (Calls (chart.RenderableSeries)).Args [0]));
-			Assert.Equal ("add(Ljava/lang/Object;)Z", Calls (chart.RenderableSeries) [0].Method);
+			var collections = new ObservableCollection [] { chart.XAxes, chart.YAxes, chart.RenderableSeries, chart.ChartModifiers, chart.Annotations };
+			Assert.Equal (new [] { 1, 1, 1, 1, 1 }, collections.Select (c => c.Size ()));
+			Assert.Equal (new Java.Lang.Object [] { xAxis, yAxis, line, zoom, threshold }, collections.Select (c => c.Get (0)));
 			Assert.IsType<RenderableSeriesCollection> (chart.RenderableSeries);
-			Assert.Equal (new [] { "zoomExtents()V" }, javaSurface.CallLog);
+			Assert.Equal (new [] { "zoomExtents()V" }, JavaHost.CallLog (surface));
 
 			// two surfaces in a vertical group: Java's group keeps them
 			var group = new SciChartVerticalGroup ();

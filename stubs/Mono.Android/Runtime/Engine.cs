@@ -83,8 +83,9 @@ namespace StandIn
 		public object Value { get; set; }
 		// The one field store: ctor args by parameter name, setX(v), SetField.
 		public Dictionary<string, object> Fields { get; } = new Dictionary<string, object> ();
-		// "name(sig)" of every call no behaviour answered.
+		// "name(sig)" of every call no behaviour answered (static calls: on the class object), and its Java arguments at the same index.
 		public List<string> CallLog { get; } = new List<string> ();
+		public List<object[]> CallArgs { get; } = new List<object[]> ();
 
 		// enum constants: the static field name and its index
 		internal string ConstantName { get; set; }
@@ -181,6 +182,18 @@ namespace StandIn
 			var self = ObjectOf (target);
 			lock (Engine.Gate)
 				return self.CallLog.ToArray ();
+		}
+
+		// The arguments of each logged call of the method (a name, or "name(sig)"), in order, as GetField answers values;
+		// static calls are logged on the class (target: its java.lang.Class).
+		public static IReadOnlyList<object[]> CallArgs (IJavaObject target, string method)
+		{
+			var self = ObjectOf (target);
+			List<object[]> calls;
+			lock (Engine.Gate)
+				calls = self.CallLog.Select ((entry, n) => (entry, n)).Where (c => c.entry == method || c.entry.StartsWith (method + "(", StringComparison.Ordinal))
+					.Select (c => self.CallArgs [c.n]).ToList ();
+			return calls.Select (args => args.Select (Values.ToManagedAnswer).ToArray ()).ToArray ();
 		}
 
 		static JObject ObjectOf (IJavaObject target)

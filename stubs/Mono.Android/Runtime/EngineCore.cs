@@ -315,8 +315,10 @@ namespace StandIn
 					return answer;
 			if (TryAccessor (self, name, sig, args, out answer))
 				return answer;
-			lock (Gate)
+			lock (Gate) {
 				self.CallLog.Add (name + sig);
+				self.CallArgs.Add (args);
+			}
 			return Signatures.Default (Signatures.Return (sig));
 		}
 
@@ -330,8 +332,10 @@ namespace StandIn
 				if (Builtins.TryCallStatic (cls, name, sig, args, out var answer))
 					return answer;
 			ClassHandle (cls);
-			lock (Gate)
+			lock (Gate) {
 				cls.ClassObject.CallLog.Add (name + sig);
+				cls.ClassObject.CallArgs.Add (args);
+			}
 			return Signatures.Default (Signatures.Return (sig));
 		}
 
@@ -340,9 +344,11 @@ namespace StandIn
 			answer = null;
 			string ret = Signatures.Return (sig);
 			if (args.Length == 0 && ret != "V") {
-				string field = PropertyName (name, "get") ?? (ret == "Z" ? PropertyName (name, "is") : null);
+				// isX () answers what setX (v) stored under "x" or setIsX (v) under "isX"
+				string field = PropertyName (name, "get"), isField = ret == "Z" ? PropertyName (name, "is") : null;
 				lock (Gate)
-					if (field != null && self.Fields.TryGetValue (field, out answer))
+					if (field != null && self.Fields.TryGetValue (field, out answer)
+						|| isField != null && (self.Fields.TryGetValue (isField, out answer) || self.Fields.TryGetValue (name, out answer)))
 						return true;
 				return false;
 			}

@@ -36,10 +36,8 @@ namespace StandIn
 		public const int DataSeriesUpdated = 1;
 		public const int DataSeriesCleared = 2;
 
-		public const string UnsortedDataMessage = "Data has been Appended to a DataSeries which is unsorted in the X-Direction. " +
-			"Unsorted data can have severe performance implications in SciChart. For maximum performance, please double-check " +
-			"that you are only inserting sorted data to SciChart. Alternatively, to disable this warning and allow unsorted data, " +
-			"please call dataSeries.setAcceptsUnsortedData(true).";
+		public const string UnsortedDataMessage = "these x values would leave the data series out of ascending order, and it takes unsorted data " +
+			"only after setAcceptsUnsortedData(true)";
 
 		enum SeriesKind { Xy, Xyz, Hl, Ohlc, UniformHeatmap }
 
