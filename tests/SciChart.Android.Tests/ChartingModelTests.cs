@@ -28,8 +28,9 @@ using static SciChart.Android.Tests.JavaPeers;
 namespace SciChart.Android.Tests
 {
 	// The Charting part's model, numerics, layout and utility jobs (issue 5), through the bindings as an app uses them.
-	// Data series run on the stand-in's real data-series behaviour (stubs/Mono.Android/SciChart/DataSeries.cs); for the
-	// rest of the Java library (engine code) each test plays the Java methods it needs with JavaHost.Define.
+	// Data series run on the stand-in's real data-series behaviour (stubs/Mono.Android/SciChart/DataSeries.cs), the objects
+	// the library hands out and its utilities on ChartingHelpers.cs; for the rest of the Java library (engine code) each
+	// test plays the Java methods it needs with JavaHost.Define.
 	public class ChartingModelTests
 	{
 		const string Pkg = "com/scichart/charting/";
@@ -254,7 +255,7 @@ namespace SciChart.Android.Tests
 			protected override IAxisDelta CalculateDeltaInternal (double min, double max, int minorsPerMajor, int maxTicks)
 			{
 				Seen.Add ((min, max, minorsPerMajor, maxTicks));
-				return Wrap<IAxisDelta> (JavaHost.New (Pkg + "numerics/deltaCalculators/DoubleAxisDelta"));
+				return Wrap<IAxisDelta> (JavaHost.New (Pkg + "numerics/deltaCalculators/IAxisDelta"));
 			}
 		}
 
@@ -264,15 +265,13 @@ namespace SciChart.Android.Tests
 		public void H3_DeltaCalculators ()
 		{
 			const string Delta = Pkg + "numerics/deltaCalculators/";
-			JavaHost.DefineClass (Delta + "DoubleAxisDelta", "java/lang/Object", Delta + "IAxisDelta");
-			JavaHost.Define (Delta + "NumericDeltaCalculator", "instance", (self, a, sig) => JavaHost.New (Delta + "NumericDeltaCalculator"));
-			JavaHost.Define (Delta + "LogarithmicDeltaCalculator", "instance", (self, a, sig) => JavaHost.New (Delta + "LogarithmicDeltaCalculator"));
 			JavaHost.Define (Delta + "NumericDeltaCalculatorBase", "getDeltaFromRange", (self, a, sig) =>
 				JavaHost.Call (self, "calculateDeltaInternal", "(DDII)L" + Delta + "IAxisDelta;",
 					Convert.ToDouble (JavaHost.Unbox (a [0])), Convert.ToDouble (JavaHost.Unbox (a [1])), a [2], a [3]));
 
 			var numeric = NumericDeltaCalculator.Instance ();
 			Assert.IsType<NumericDeltaCalculator> (numeric);
+			Assert.Same (numeric, NumericDeltaCalculator.Instance ());
 			var log = LogarithmicDeltaCalculator.Instance ();
 			log.LogarithmicBase = 2;
 			Assert.Equal (2d, log.LogarithmicBase);
@@ -289,30 +288,17 @@ namespace SciChart.Android.Tests
 		[Fact]
 		public void H3_CoordinateCalculatorFactory ()
 		{
-			const string Calc = Pkg + "numerics/coordinateCalculators/";
-			JavaHost.DefineClass (Calc + "LinearCoordinateCalculator", "java/lang/Object", Calc + "ICoordinateCalculator");
-			var seen = new List<string> ();
-			JavaMethod make = (self, a, sig) => {
-				seen.Add (sig + " " + string.Join (",", a.Skip (1)));
-				var calc = JavaHost.New (Calc + "LinearCoordinateCalculator");
-				calc.Fields ["min"] = a [1];
-				calc.Fields ["max"] = a [2];
-				return calc;
-			};
-			foreach (var name in new [] { "create", "createCategoryCalculator", "createLogarithmicCalculator" })
-				JavaHost.Define (Calc + "CoordinateCalculatorFactory", name, make);
-			JavaHost.Define (Calc + "LinearCoordinateCalculator", "getCoordinate", (self, a, sig) =>
-				(float) (100 * ((double) a [0] - (double) self.Fields ["min"]) / ((double) self.Fields ["max"] - (double) self.Fields ["min"])));
+			JavaHost.Define (Pkg + "numerics/coordinateCalculators/ICoordinateCalculator", "getCoordinate", (self, a, sig) =>
+				(float) (100 * ((double) a [0] - (double) self.Fields ["minAsDouble"]) / ((double) self.Fields ["maxAsDouble"] - (double) self.Fields ["minAsDouble"])));
 
 			var axisParams = Wrap<AxisParams> (JavaHost.New (Pkg + "visuals/axes/AxisParams"));
 			var linear = CoordinateCalculatorFactory.Create (axisParams, 0, 10);
 			Assert.Equal (25f, linear.GetCoordinate (2.5));
-			Assert.NotNull (CoordinateCalculatorFactory.CreateCategoryCalculator (axisParams, 1, 3));
-			Assert.NotNull (CoordinateCalculatorFactory.CreateLogarithmicCalculator (axisParams, 1, 100, 10));
-			Assert.Equal (new [] {
-				"(Lcom/scichart/charting/visuals/axes/AxisParams;DD)Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator; 0,10",
-				"(Lcom/scichart/charting/visuals/axes/AxisParams;DD)Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator; 1,3",
-				"(Lcom/scichart/charting/visuals/axes/AxisParams;DDD)Lcom/scichart/charting/numerics/coordinateCalculators/ICoordinateCalculator; 1,100,10" }, seen);
+			var category = CoordinateCalculatorFactory.CreateCategoryCalculator (axisParams, 1, 3);
+			Assert.Equal ((1d, 3d), (category.MinAsDouble, category.MaxAsDouble));
+			var log = CoordinateCalculatorFactory.CreateLogarithmicCalculator (axisParams, 1, 100, 10);
+			Assert.Equal ((1d, 100d, 10d), (log.MinAsDouble, log.MaxAsDouble, JavaHost.GetField (log, "logarithmicBase")));
+			Assert.NotSame (linear, CoordinateCalculatorFactory.Create (axisParams, 0, 10));
 		}
 
 		sealed class PaddedRangeHelper : NumericRangeCalculationHelper
@@ -370,20 +356,6 @@ namespace SciChart.Android.Tests
 		[Fact]
 		public void H10_DefaultLayoutManager_BuiltFromStrategies ()
 		{
-			const string Builder = Pkg + "layoutManagers/DefaultLayoutManager$Builder";
-			string[] slots = { "leftOuterAxesLayoutStrategy", "rightOuterAxesLayoutStrategy", "topOuterAxesLayoutStrategy", "bottomOuterAxesLayoutStrategy",
-				"leftInnerAxesLayoutStrategy", "rightInnerAxesLayoutStrategy", "topInnerAxesLayoutStrategy", "bottomInnerLayoutStrategy" };
-			foreach (var slot in slots) {
-				string field = slot;
-				JavaHost.Define (Builder, "set" + char.ToUpper (slot [0]) + slot.Substring (1), (self, a, sig) => { self.Fields [field] = a [0]; return self; });
-			}
-			JavaHost.Define (Builder, "build", (self, a, sig) => {
-				var manager = JavaHost.New (Pkg + "layoutManagers/DefaultLayoutManager", slots.Select (s => self.Fields [s]).ToArray ());
-				foreach (var s in slots)
-					manager.Fields [s] = self.Fields [s];
-				return manager;
-			});
-
 			IAxisLayoutStrategy[] strategies = {
 				new LeftAlignmentOuterAxisLayoutStrategy (), new RightAlignmentOuterAxisLayoutStrategy (),
 				new TopAlignmentOuterAxisLayoutStrategy (), new BottomAlignmentOuterAxisLayoutStrategy (),
@@ -493,15 +465,6 @@ namespace SciChart.Android.Tests
 		[Fact]
 		public void H14_MultiReadWriteLock_LocksEveryLock ()
 		{
-			const string Multi = Pkg + "utility/MultiReadWriteLock";
-			foreach (var method in new [] { "readLock", "readUnlock", "writeLock", "writeUnlock" }) {
-				string name = method;
-				JavaHost.Define (Multi, name, (self, a, sig) => {
-					foreach (var item in (List<object>) ((JObject) self.Fields ["locks"]).Value)
-						JavaHost.Call ((JObject) item, name, "()V");
-					return null;
-				});
-			}
 			var javaLock = new ReadWriteLock ();
 			var managed = new CountingLock ();
 			var multi = new MultiReadWriteLock (new List<IReadWriteLock> { javaLock, managed });
@@ -514,42 +477,21 @@ namespace SciChart.Android.Tests
 			Assert.IsType<ReadWriteLock> (new XyzDataSeries (DoubleClass, DoubleClass, DoubleClass).Lock);
 		}
 
-		// H14: DisplayMetricsTransformer, RectUtil and Predicates reach their Java methods and fields with the right
-		// signatures and arguments, and their answers come back
+		// H14: DisplayMetricsTransformer (over a context whose display metrics the test plays), RectUtil and Predicates
+		// reach their Java methods with the right arguments, and their answers come back
 		[Fact]
 		public void H14_DisplayMetricsRectUtilAndPredicates ()
 		{
-			var seen = new List<string> ();
-			const string Utility = Pkg + "utility/";
-			JavaHost.Define (Utility + "DisplayMetricsTransformer", "transformFromDeviceIndependentPixels", (self, a, sig) => {
-				seen.Add (sig);
-				Assert.NotNull (self.Fields ["context"]);
-				return (int) Math.Round ((float) a [0] * 2.5f);
-			});
-			JavaHost.Define (Utility + "RectUtil", "updateRect", (self, a, sig) => {
-				seen.Add (sig);
-				var rect = (JObject) a [0];
-				rect.Fields ["left"] = (int) Math.Min ((float) a [1], (float) a [3]);
-				rect.Fields ["top"] = (int) Math.Min ((float) a [2], (float) a [4]);
-				rect.Fields ["right"] = (int) Math.Max ((float) a [1], (float) a [3]);
-				rect.Fields ["bottom"] = (int) Math.Max ((float) a [2], (float) a [4]);
-				return null;
-			});
-			JavaHost.Define ("com/scichart/core/common/Predicate", "select", (self, a, sig) => {
-				seen.Add (sig);
-				return a [0] is JObject o && o.Fields.TryGetValue ("isPrimaryAxis", out var p) && (bool) p;
-			});
-
-			var transformer = new DisplayMetricsTransformer (JavaHost.NewContext ());
+			var context = JavaHost.NewContext ();
+			JavaHost.Get (context.Handle).Fields ["density"] = 2.5f;
+			var transformer = new DisplayMetricsTransformer (context);
 			Assert.Equal (10, transformer.TransformFromDeviceIndependentPixels (4f));
 			var rect = new global::Android.Graphics.Rect ();
 			RectUtil.UpdateRect (rect, 30f, 5f, 10f, 25f);
 			Assert.Equal ((10, 5, 30, 25), (rect.Left, rect.Top, rect.Right, rect.Bottom));
-			var primary = new Java.Lang.Object ();
-			JavaHost.Get (primary.Handle).Fields ["isPrimaryAxis"] = true;
+			var primary = new NumericAxis (context) { IsPrimaryAxis = true };
 			Assert.True (Predicates.PrimaryAxisPredicate.Select (primary));
-			Assert.False (Predicates.PrimaryAxisPredicate.Select (new Java.Lang.Object ()));
-			Assert.Equal (new [] { "(F)I", "(Landroid/graphics/Rect;FFFF)V", "(Ljava/lang/Object;)Z", "(Ljava/lang/Object;)Z" }, seen);
+			Assert.False (Predicates.PrimaryAxisPredicate.Select (new NumericAxis (context)));
 		}
 
 		sealed class Themed : Java.Lang.Object, IThemeable

@@ -1,0 +1,130 @@
+// Stand-in for Mono.Android and the SciChart Java library (see README and ../shared/DESIGN.md): the objects the Java library hands out (a static instance (), CoordinateCalculatorFactory, DefaultLayoutManager$Builder) and the Charting utilities (MultiReadWriteLock, DisplayMetricsTransformer, RectUtil, PrimaryAxisPredicate).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+
+namespace StandIn
+{
+	// What these objects then compute (coordinates, deltas, layouts) keeps the plain behaviour.
+	static class ChartingHelpers
+	{
+		const string Pkg = "com/scichart/charting/";
+		const string Utility = Pkg + "utility/";
+
+		static bool registered;
+
+		[ModuleInitializer]
+		internal static void Init () => Register ();
+
+		internal static void Register ()
+		{
+			if (registered)
+				return;
+			registered = true;
+			DataLists.Register ();
+			DefineInstances ();
+
+			// CoordinateCalculatorFactory: a new calculator of the return type over the visible range (and log base) it is given
+			foreach (var name in new [] { "create", "createCategoryCalculator", "createLogarithmicCalculator" })
+				JavaHost.Define (Pkg + "numerics/coordinateCalculators/CoordinateCalculatorFactory", name, (self, args, sig) => {
+					var calculator = JavaHost.New (Signatures.ClassNameOf (Signatures.Return (sig)));
+					Engine.SetField (calculator, "minAsDouble", args [1]);
+					Engine.SetField (calculator, "maxAsDouble", args [2]);
+					if (args.Length > 3)
+						Engine.SetField (calculator, "logarithmicBase", args [3]);
+					return calculator;
+				});
+
+			// DefaultLayoutManager$Builder: its setters keep the strategies (fields named as DefaultLayoutManager's); build makes the manager with them
+			JavaHost.Define (Pkg + "layoutManagers/DefaultLayoutManager$Builder", "build", (self, args, sig) => {
+				var manager = JavaHost.New (Pkg + "layoutManagers/DefaultLayoutManager");
+				lock (Engine.Gate)
+					foreach (var strategy in self.Fields)
+						manager.Fields [strategy.Key] = strategy.Value;
+				return manager;
+			});
+
+			// MultiReadWriteLock: each lock call goes on to every lock of the list it was made with
+			foreach (var method in new [] { "readLock", "readUnlock", "writeLock", "writeUnlock" }) {
+				string name = method;
+				JavaHost.Define (Utility + "MultiReadWriteLock", name, (self, args, sig) => {
+					foreach (JObject item in Builtins.ElementsOf ((JObject) Engine.GetField (self, "locks")))
+						JavaHost.Call (item, name, sig);
+					return null;
+				});
+			}
+
+			// DisplayMetricsTransformer: TypedValue.applyDimension with its context's display metrics, truncated to int
+			Transform ("transformFromDeviceIndependentPixels", "density", 1);
+			Transform ("transformFromScaledPixels", "scaledDensity", 1);
+			Transform ("transformFromInches", "xdpi", 1);
+			Transform ("transformFromPoints", "xdpi", 1 / 72f);
+			Transform ("transformFromMillimeters", "xdpi", 1 / 25.4f);
+
+			// RectUtil.updateRect: the rect spans its two corners (x1, y1) and (x2, y2)
+			JavaHost.Define (Utility + "RectUtil", "updateRect", (self, args, sig) => {
+				var rect = (JObject) args [0];
+				float x1 = (float) args [1], y1 = (float) args [2], x2 = (float) args [3], y2 = (float) args [4];
+				Engine.SetField (rect, "left", (int) Math.Min (x1, x2));
+				Engine.SetField (rect, "top", (int) Math.Min (y1, y2));
+				Engine.SetField (rect, "right", (int) Math.Max (x1, x2));
+				Engine.SetField (rect, "bottom", (int) Math.Max (y1, y2));
+				return null;
+			});
+
+			// Predicates.PRIMARY_AXIS_PREDICATE selects an axis whose isPrimaryAxis (getIsPrimaryAxis in the bindings) is true;
+			// any other Java Predicate object keeps the plain behaviour
+			var primaryAxis = Engine.StaticField (Engine.FindClass (Utility + "Predicates"), "PRIMARY_AXIS_PREDICATE", "Lcom/scichart/core/common/Predicate;");
+			JavaHost.Define ("com/scichart/core/common/Predicate", "select", (self, args, sig) => {
+				if (self == primaryAxis)
+					return true.Equals (JavaHost.Call ((JObject) args [0], "getIsPrimaryAxis", "()Z"));
+				lock (Engine.Gate)
+					self.CallLog.Add ("select" + sig);
+				return false;
+			});
+		}
+
+		// A static instance () that the bindings register as answering an object of its own class answers one object
+		// of that class, the same each time (unless the stand-in already answers it).
+		static void DefineInstances ()
+		{
+			Engine.FindClass (Utility + "Predicates"); // the first class looked up loads the bindings beside the program
+			var names = new List<string> ();
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic && a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))) {
+				Type[] types;
+				try {
+					types = asm.GetTypes ();
+				} catch (ReflectionTypeLoadException e) {
+					types = e.Types.Where (t => t != null).ToArray ();
+				}
+				foreach (var type in types) {
+					string name = Engine.RegisterOf (type)?.Name;
+					if (name != null && type.GetMethods (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+							.Any (m => m.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && r.Name == "instance" && r.Signature == "()L" + name + ";"))
+						names.Add (name);
+				}
+			}
+			foreach (var name in names.Where (n => Engine.FindBehaviour (Engine.FindClass (n), "instance") == null).ToList ()) {
+				JObject one = null;
+				JavaHost.Define (name, "instance", (self, args, sig) => one ?? (one = JavaHost.New (name)));
+			}
+		}
+
+		// The context's display metrics are Android's DisplayMetrics fields on it (density, scaledDensity, xdpi); where the
+		// stand-in context sets none, Android's default: density 1, scaledDensity the density, xdpi 160 times the density.
+		static void Transform (string name, string metric, float scale) =>
+			JavaHost.Define (Utility + "DisplayMetricsTransformer", name, (self, args, sig) =>
+				(int) ((float) args [0] * Metric ((JObject) Engine.GetField (self, "context"), metric) * scale));
+
+		static float Metric (JObject context, string name)
+		{
+			var value = Engine.GetField (context, name);
+			if (value != null)
+				return (float) Values.ToPrimitive (value, "F");
+			return name == "density" ? 1 : name == "xdpi" ? 160 * Metric (context, "density") : Metric (context, "density");
+		}
+	}
+}
