@@ -32,6 +32,7 @@ namespace SciChart.Android.Tests
 			longs.Set (0, 11);
 			longs.Remove (1);
 			Assert.Equal (new long [] { 11, 30, 40 }, longs.GetItemsArray ());
+			Assert.Equal ("java.lang.Long", longs.ValuesType.Name);
 
 			IValues<short> shorts = new ShortValues ();
 			shorts.Add ((short) 7);
@@ -46,6 +47,7 @@ namespace SciChart.Android.Tests
 			Assert.Equal (day.AddDays (1), dates.Get (1));
 			Assert.Equal (day.ToUnixTime (), ((DateValues) dates).GetTime (0));
 			Assert.Equal (day, ((DateValues) dates).Get (0).FromDate ());
+			Assert.Equal ("java.util.Date", dates.ValuesType.Name);
 
 			doubles.Clear ();
 			longs.Clear ();
@@ -56,67 +58,34 @@ namespace SciChart.Android.Tests
 			Assert.Equal (0, dates.Size ());
 		}
 
-		// C2: the static utilities reach their Java methods with the right signatures and arguments, and their answers come back.
-		// This test plays the Java side of each utility it calls (their Java code is the engine's, not the data layer's).
+		// C2: the static utilities reach their Java methods, which compute from the arguments (calling the predicate they are given), and their answers come back.
 		[Fact]
 		public void C2_CoreUtilities_CallJavaAndReturnItsAnswer ()
 		{
-			var seen = new List<string> ();
-			JavaHost.Define ("com/scichart/core/utility/DoubleUtil", "roundUp", (self, a, sig) => {
-				seen.Add ("roundUp" + sig);
-				return Math.Ceiling ((double) a [0] / (double) a [1]) * (double) a [1];
-			});
-			JavaHost.Define ("com/scichart/core/utility/DateIntervalUtil", "fromDays", (self, a, sig) => {
-				seen.Add ("fromDays" + sig);
-				return (long) ((double) a [0] * 86400000d);
-			});
-			JavaHost.Define ("com/scichart/core/utility/ComparableUtil", "toDouble", (self, a, sig) => {
-				seen.Add ("toDouble" + sig);
-				return Convert.ToDouble (JavaHost.Unbox (a [0]));
-			});
-			JavaHost.Define ("com/scichart/core/utility/ListUtil", "where", (self, a, sig) => {
-				seen.Add ("where" + sig);
-				var items = (List<object>) ((JObject) a [0]).Value;
-				var kept = items.Where (item => (bool) JavaHost.Call ((JObject) a [1], "select", "(Ljava/lang/Object;)Z", item)).ToList ();
-				var list = JavaHost.New ("java/util/ArrayList");
-				list.Value = kept;
-				return list;
-			});
-			JavaHost.Define ("com/scichart/core/utility/Guard", "notNull", (self, a, sig) => {
-				seen.Add ("notNull" + sig);
-				if (a [0] == null)
-					throw new Java.Lang.Exception ("java.lang.IllegalArgumentException: " + JavaHost.Unbox (a [1]));
-				return null;
-			});
-
-			JavaHost.Define ("com/scichart/core/utility/ViewUtil", "isPointWithinBounds", (self, a, sig) => {
-				seen.Add ("isPointWithinBounds" + sig);
-				var view = (JObject) a [0];
-				return (float) a [1] >= 0 && (float) a [1] < (int) view.Fields ["width"] && (float) a [2] >= 0 && (float) a [2] < (int) view.Fields ["height"];
-			});
-
 			Assert.Equal (8.0, DoubleUtil.RoundUp (7.3, 2.0));
 			Assert.Equal (129600000L, DateIntervalUtil.FromDays (1.5));
 			Assert.Equal (5.0, ComparableUtil.ToDouble (JavaTypeMapperHelper.FromComparable (5)));
 			var even = ListUtil.Where (new List<int> { 1, 2, 3, 4 }, new EvenPredicate ());
 			Assert.Equal (new [] { 2, 4 }, even.Cast<object> ().Select (NetValue).Select (Convert.ToInt32));
+			Assert.Equal (2, ListUtil.Count (new List<int> { 1, 2, 3, 4 }, new EvenPredicate ()));
+			Assert.Equal (8, NetValue (ComparableUtil.Max (Java.Lang.Integer.ValueOf (3), Java.Lang.Integer.ValueOf (8))));
 			var view = new global::Android.Views.View (JavaHost.NewContext ());
 			JavaHost.Get (view.Handle).Fields ["width"] = 100;
 			JavaHost.Get (view.Handle).Fields ["height"] = 50;
 			Assert.True (ViewUtil.IsPointWithinBounds (view, 99f, 49f));
 			Assert.False (ViewUtil.IsPointWithinBounds (view, 20f, 50f));
 			Guard.NotNull (new Java.Lang.Object (), "x");
-			var error = Assert.ThrowsAny<Java.Lang.Throwable> (() => Guard.NotNull (null, "series must not be null"));
-			Assert.Contains ("series must not be null", error.Message);
-
-			Assert.Equal (new [] {
-				"roundUp(DD)D", "fromDays(D)J", "toDouble(Ljava/lang/Comparable;)D",
-				"where(Ljava/util/List;Lcom/scichart/core/common/Predicate;)Ljava/util/List;",
-				"isPointWithinBounds(Landroid/view/View;FF)Z", "isPointWithinBounds(Landroid/view/View;FF)Z",
-				"notNull(Ljava/lang/Object;Ljava/lang/String;)V", "notNull(Ljava/lang/Object;Ljava/lang/String;)V" }, seen);
 			// the .NET <-> Java comparable mapping the annotations use
 			Assert.Equal (new DateTime (2020, 1, 2, 0, 0, 0, DateTimeKind.Utc), JavaTypeMapperHelper.ToComparable (JavaTypeMapperHelper.FromComparable (new DateTime (2020, 1, 2))));
 			Assert.Equal (2.5, JavaTypeMapperHelper.ToComparable (JavaTypeMapperHelper.FromComparable (2.5)));
+		}
+
+		// Error path: Guard refuses a null with its message, as a Java exception that surfaces in managed code.
+		[Fact]
+		public void Guard_RefusesNullWithItsMessageAsAJavaException ()
+		{
+			var error = Assert.ThrowsAny<Java.Lang.Throwable> (() => Guard.NotNull (null, "series must not be null"));
+			Assert.Equal ("java.lang.IllegalArgumentException: series must not be null", error.Message);
 		}
 
 		// C3: C# implementations of Core interfaces are called back from Java through their connectors.

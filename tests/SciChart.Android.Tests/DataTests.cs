@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Java.Interop;
+using SciChart.Charting.Model.DataSeries;
 using SciChart.Data.Model;
 using SciChart.Data.Numerics;
 using SciChart.Data.Numerics.Math;
@@ -60,6 +61,7 @@ namespace SciChart.Android.Tests
 			copy.Max = 10;
 			Assert.Equal ((4d, 10d), (made.Max, copy.Max));
 			Assert.IsType<IntegerRange> (RangeFactory.NewRange (IntegerClass));
+			Assert.IsType<DateRange> (RangeFactory.DateRangeFactory.Create ());
 		}
 
 		// D1: the DateTime and int conveniences of DateRange and IndexRange
@@ -155,8 +157,15 @@ namespace SciChart.Android.Tests
 			public IPointResampler Get (Java.Lang.Class xClass, Java.Lang.Class yClass) => this;
 
 			public void Execute (Point2DSeries resampledSeries, ISciList xColumn, ISciList yColumn, ResamplingMode resamplingMode, IndexRange pointRange,
-				bool isCategoryData, bool isSortedData, bool isEvenlySpacedData, int viewportWidth, double minXInclusive, double maxXInclusive) =>
+				bool isCategoryData, bool isSortedData, bool isEvenlySpacedData, int viewportWidth, double minXInclusive, double maxXInclusive)
+			{
 				Seen.AddRange (new object [] { resampledSeries, xColumn, yColumn, resamplingMode.Name (), pointRange.Max, isSortedData, viewportWidth, maxXInclusive });
+				for (int i = 0; i < pointRange.Max; i++) {
+					resampledSeries.XValues.Add (i);
+					resampledSeries.YValues.Add (10 - i * i);
+					resampledSeries.Indices.Add (i);
+				}
+			}
 		}
 
 		class RangeLog : Java.Lang.Object, IRangeChangeObserver
@@ -167,7 +176,8 @@ namespace SciChart.Android.Tests
 				Changes.Add ((((Java.Lang.Double) newMin).DoubleValue () + ((Java.Lang.Double) newMax).DoubleValue (), changedProperty));
 		}
 
-		// D3: Java calls reach managed resamplers, data distribution providers and range observers through the Invokers' connectors
+		// D3: Java calls reach managed resamplers, data distribution providers and range observers through the Invokers' connectors;
+		// the Point2DSeries a resampler writes into answers its size and y range
 		[Fact]
 		public void D3_JavaCalls_ReachManagedResamplersProvidersAndObservers ()
 		{
@@ -180,6 +190,7 @@ namespace SciChart.Android.Tests
 				"(Lcom/scichart/data/model/Point2DSeries;Lcom/scichart/data/model/ISciList;Lcom/scichart/data/model/ISciList;Lcom/scichart/data/numerics/ResamplingMode;Lcom/scichart/data/model/IndexRange;ZZZIDD)V",
 				series, xs, xs, ResamplingMode.MinMax, new IndexRange (0, 3), false, true, true, 640, 0.0, 3.0);
 			Assert.Equal (new object [] { series, xs, xs, "MinMax", 3, true, 640, 3.0 }, resampler.Seen);
+			Assert.Equal ((3, 6d, 10d), (series.Size (), series.YRange.Min, series.YRange.Max));
 			Assert.Equal (true, JavaHost.CallFromJava (resampler, "isDataEvenlySpaced", "()Z"));
 
 			var log = new RangeLog ();
@@ -192,13 +203,15 @@ namespace SciChart.Android.Tests
 			Assert.Equal (new [] { (0d, RangeChangeObserver.Min), (5d, RangeChangeObserver.MinMax) }, log.Changes);
 		}
 
-		// D3: the math and enum constants of the part come back as their managed types, and IMath calls reach Java
+		// D3: the math and enum constants of the part come back as their managed types; IMath computes in its value type, and a data series hands out the IMath of its types
 		[Fact]
 		public void D3_MathAndEnumConstants_ComeBackTyped ()
 		{
 			IMath math = GenericMathFactory.DoubleMath;
-			math.Max (D (1), D (2));
-			Assert.Contains ("max(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;", JavaHost.CallLog (math));
+			Assert.Equal (2d, ((Java.Lang.Double) math.Max (D (1), D (2))).DoubleValue ());
+			Assert.Equal (42L, ((Java.Lang.Long) GenericMathFactory.LongMath.Add (Java.Lang.Long.ValueOf (2), Java.Lang.Long.ValueOf (40))).LongValue ());
+			Assert.Equal (math.Handle, GenericMathFactory.Create (DoubleClass).Handle);
+			Assert.Equal (GenericMathFactory.IntegerMath.Handle, new OhlcDataSeries (DoubleClass, IntegerClass).YMath.Handle);
 			Assert.Equal (new [] { "Exact", "Nearest", "RoundDown", "RoundUp" }, SearchMode.Values ().Select (m => m.Name ()));
 			Assert.Equal (ResamplingMode.MinMax, ResamplingMode.ValueOf ("MinMax"));
 		}

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using Android.Runtime;
 
 namespace StandIn
 {
@@ -49,6 +50,8 @@ namespace StandIn
 			JavaHost.Define (cls, "disposeItems", (self, args, sig) => { var l = Items<T> (self); l.Clear (); l.TrimExcess (); return null; });
 			JavaHost.Define (cls, "setSize", (self, args, sig) => { SetSize<T> (self, (int) args [0]); return null; });
 			JavaHost.Define (cls, "getItemsArray", (self, args, sig) => JavaHost.Array (elementSig, Items<T> (self).ToArray ()));
+			string valuesClass = dates ? "java/util/Date" : Values.BoxClassOf (typeof (T));
+			JavaHost.Define (cls, "getValuesType", (self, args, sig) => JavaHost.Get (JNIEnv.FindClass (valuesClass)));
 		}
 
 		// <init>: ()V, (I)V with a capacity, ([X)V with the first items

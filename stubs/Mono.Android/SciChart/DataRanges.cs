@@ -91,6 +91,9 @@ namespace StandIn
 			JavaHost.Define (Pkg + "RangeFactory", "newRange", NewRange);
 			JavaHost.Define (Pkg + "RangeFactory", "clone", (self, args, sig) =>
 				args [0] == null ? null : JavaHost.Call ((JObject) args [0], "clone", "()Lcom/scichart/data/model/IRange;"));
+			// RangeFactory's *_RANGE_FACTORY fields: one Factory object each, named by its field; create () makes a new range of its type
+			JavaHost.Define ("com/scichart/core/common/Factory", "create", (self, args, sig) =>
+				KindOfConstant (self, "_RANGE_FACTORY") is Kind kind ? JavaHost.New (Pkg + kind + "Range") : null);
 		}
 
 		// ctor (), (T min, T max), (T min, T max, IMath math), (XxxRange range) or (RangeBase range, IMath math): a managed construction
@@ -257,6 +260,15 @@ namespace StandIn
 			if (name != null && valueKinds.TryGetValue (name, out var kind))
 				return kind;
 			throw new ArgumentException ("java.lang.IllegalArgumentException: no SciChart range or list holds " + (name ?? "null"));
+		}
+
+		// The kind a static field object is named for ("DOUBLE_RANGE_FACTORY", "DATE_MATH"): null for another name.
+		internal static Kind? KindOfConstant (JObject constant, string suffix)
+		{
+			string name = constant.ConstantName;
+			if (name == null || !name.EndsWith (suffix, StringComparison.Ordinal))
+				return null;
+			return Enum.TryParse<Kind> (name.Substring (0, name.Length - suffix.Length), true, out var kind) ? kind : (Kind?) null;
 		}
 
 		// The java/lang/Class of the values of a kind, as Java's getClass () answers it.

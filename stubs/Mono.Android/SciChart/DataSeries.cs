@@ -211,6 +211,8 @@ namespace StandIn
 
 			// the rest of IDataSeries
 			On ("getDataSeriesType", (self, args, sig) => DataSeriesType (State (self).Kind));
+			On ("getXMath", (self, args, sig) => DataMath.Of (DataRanges.KindOfValueClass ((JObject) self.Fields ["xType"])));
+			On ("getYMath", (self, args, sig) => DataMath.Of (DataRanges.KindOfValueClass ((JObject) self.Fields ["yType"])));
 			On ("getLock", (self, args, sig) => {
 				var s = State (self);
 				lock (s)
