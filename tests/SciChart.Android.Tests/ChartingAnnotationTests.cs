@@ -183,7 +183,6 @@ namespace SciChart.Android.Tests
 			var tooltip = new TooltipModifier (crosshair, 7);
 			Assert.Same (crosshair, JavaHost.GetField (tooltip, "drawableBehavior"));
 
-			PlayDefaultAnnotationFactory ();
 			var surface = Java.Interop.JavaObjectExtensions.JavaCast<ISciChartSurface> (new SciChartSurface (JavaHost.NewContext ()));
 			var lines = new LineFactory ();
 			var factories = new DefaultAnnotationFactory ();
@@ -223,7 +222,6 @@ namespace SciChart.Android.Tests
 		[Fact]
 		public void Errors_JavaExceptionSurfaces_InvokerRefusesObjectOfAnotherInterface ()
 		{
-			PlayDefaultAnnotationFactory ();
 			var surface = Java.Interop.JavaObjectExtensions.JavaCast<ISciChartSurface> (new SciChartSurface (JavaHost.NewContext ()));
 			var error = Assert.ThrowsAny<Java.Lang.Throwable> (() => new DefaultAnnotationFactory ().CreateAnnotation (surface, DefaultAnnotationFactory.TextAnnotation));
 			Assert.Contains ("no factory for annotation type 5", error.Message);
@@ -233,21 +231,6 @@ namespace SciChart.Android.Tests
 				JavaHost.CallFromJava (listener, "onAnnotationCreated", "(L" + Annotations + "IAnnotation;)V", JavaHost.New ("java/lang/Object")));
 			Assert.Contains ("com.scichart.charting.visuals.annotations.IAnnotation", cast.Message);
 			Assert.Empty (listener.Created);
-		}
-
-		// The Java DefaultAnnotationFactory's own work: it keeps a factory per annotation type and creates through it.
-		static void PlayDefaultAnnotationFactory ()
-		{
-			JavaHost.Define ("com/scichart/charting/modifiers/DefaultAnnotationFactory", "setFactoryForAnnotationType", (self, a, sig) => {
-				var byType = self.Value as Dictionary<int, JObject> ?? new Dictionary<int, JObject> ();
-				byType [(int) a [0]] = (JObject) a [1];
-				self.Value = byType;
-				return null;
-			});
-			JavaHost.Define ("com/scichart/charting/modifiers/DefaultAnnotationFactory", "createAnnotation", (self, a, sig) =>
-				self.Value is Dictionary<int, JObject> byType && byType.TryGetValue ((int) a [1], out var factory)
-					? JavaHost.Call (factory, "createAnnotation", sig, a [0], a [1])
-					: throw new Java.Lang.Exception ("java.lang.IllegalArgumentException: no factory for annotation type " + a [1]));
 		}
 
 		sealed class BehaviourCursor : CursorModifier

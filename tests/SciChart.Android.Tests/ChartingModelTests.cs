@@ -421,8 +421,7 @@ namespace SciChart.Android.Tests
 			Assert.Equal (new [] { "zoomExtents()V", "animateZoomExtentsY(J)V" }, JavaHost.CallLog (viewport));
 
 			const string AxisSig = "(Lcom/scichart/charting/visuals/axes/IAxis;)V";
-			JavaHost.DefineClass (Pkg + "visuals/axes/StandInAxis", "java/lang/Object", Pkg + "visuals/axes/IAxis");
-			var axis = JavaHost.New (Pkg + "visuals/axes/StandInAxis");
+			var axis = JavaHost.New (Pkg + "visuals/axes/IAxis");
 			axis.Fields ["axisId"] = JavaHost.Str ("X1");
 			var manager = new RecordingViewportManager ();
 			var peer = Wrap<IAxis> (axis);
@@ -444,8 +443,7 @@ namespace SciChart.Android.Tests
 		public void H10_StrategyManager_ListenerReadsCoordinateSystem ()
 		{
 			const string Strategy = Pkg + "strategyManager/";
-			JavaHost.DefineClass (Strategy + "StrategyManager", "java/lang/Object", Strategy + "IStrategyManager");
-			var java = JavaHost.New (Strategy + "StrategyManager");
+			var java = JavaHost.New (Strategy + "IStrategyManager");
 			java.Fields ["currentCoordinateSystem"] = JavaHost.Get (CoordinateSystem.Polar.Handle);
 			var listener = new StrategyListener ();
 			JavaHost.CallFromJava (listener, "onStrategyManagerChanged", "(L" + Strategy + "IStrategyManager;)V", Wrap<Java.Lang.Object> (java));
@@ -529,8 +527,7 @@ namespace SciChart.Android.Tests
 		public void H14_ThemeProvider_AppliedToAThemeableElement ()
 		{
 			const string Themes = Pkg + "themes/";
-			JavaHost.DefineClass (Themes + "ThemeProvider", "java/lang/Object", Themes + "IThemeProvider");
-			var java = JavaHost.New (Themes + "ThemeProvider");
+			var java = JavaHost.New (Themes + "IThemeProvider");
 			java.Fields ["themeId"] = 7;
 			java.Fields ["majorTickLineLength"] = 6.5f;
 			java.Fields ["sciChartSurfaceBackground"] = unchecked ((int) 0xFF1C1C1E);

@@ -198,8 +198,7 @@ namespace SciChart.Android.Tests
 			Assert.Equal (new [] { "attach", "update", "fill", "stroke" }, palette.Calls);
 
 			// a palette that Java made comes back through the Invokers, which refuse an interface it lacks
-			JavaHost.DefineClass (PP + "JavaStrokePalette", null, PP + "IStrokePaletteProvider");
-			series.PaletteProvider = Wrap<IPaletteProvider> (JavaHost.New (PP + "JavaStrokePalette"));
+			series.PaletteProvider = Wrap<IPaletteProvider> (JavaHost.New (PP + "IStrokePaletteProvider"));
 			var stroke = Java.Interop.JavaObjectExtensions.JavaCast<IStrokePaletteProvider> (series.PaletteProvider);
 			Assert.Null (stroke.StrokeColors);
 			Assert.Contains ("getStrokeColors()Lcom/scichart/core/model/IntegerValues;", JavaHost.CallLog (stroke));
@@ -477,8 +476,7 @@ namespace SciChart.Android.Tests
 			Assert.Same (provider.Info, provider.Seen [2]);
 
 			var pie = new PieRenderableSeries ();
-			JavaHost.DefineClass (HitPkg + "PieSeriesInfoProvider", null, HitPkg + "IPieSeriesInfoProvider");
-			var pieProvider = JavaHost.New (HitPkg + "PieSeriesInfoProvider");
+			var pieProvider = JavaHost.New (HitPkg + "IPieSeriesInfoProvider");
 			JavaHost.Get (pie.Handle).Fields ["seriesInfoProvider"] = pieProvider;
 			Assert.Equal (pieProvider.Handle, pie.SeriesInfoProvider.Handle);
 			JavaHost.Get (line.Handle).Fields ["seriesInfoProvider"] = pieProvider;

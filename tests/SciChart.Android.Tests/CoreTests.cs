@@ -112,9 +112,8 @@ namespace SciChart.Android.Tests
 		[Fact]
 		public void C3_JavaEventAggregatorThroughItsInvoker ()
 		{
-			// the stand-in has no call that declares a Java class with interfaces, so the Java object's class is the interface itself
-			JavaHost.DefineClass ("com/scichart/core/utility/messaging/EventAggregator", "java/lang/Object", "com/scichart/core/utility/messaging/IEventAggregator");
-			var java = JavaHost.New ("com/scichart/core/utility/messaging/EventAggregator");
+			// a Java object of the interface class itself: the test declares no class of the Java library
+			var java = JavaHost.New ("com/scichart/core/utility/messaging/IEventAggregator");
 			var aggregator = Java.Lang.Object.GetObject<IEventAggregator> (java.Handle, JniHandleOwnership.DoNotTransfer);
 			Assert.Equal ("SciChart.Core.Utility.Messaging.IEventAggregatorInvoker", aggregator.GetType ().FullName);
 

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android and the SciChart Java library (see README and ../shared/DESIGN.md): the objects the Java library hands out (a static instance (), CoordinateCalculatorFactory, DefaultLayoutManager$Builder) and the Charting utilities (MultiReadWriteLock, DisplayMetricsTransformer, RectUtil, PrimaryAxisPredicate).
+// Stand-in for Mono.Android and the SciChart Java library (see README and ../shared/DESIGN.md): the objects the Java library hands out (a static instance (), CoordinateCalculatorFactory, DefaultLayoutManager$Builder, DefaultAnnotationFactory) and the Charting utilities (MultiReadWriteLock, DisplayMetricsTransformer, RectUtil, PrimaryAxisPredicate).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -46,6 +46,19 @@ namespace StandIn
 						manager.Fields [strategy.Key] = strategy.Value;
 				return manager;
 			});
+
+			// DefaultAnnotationFactory keeps a factory per annotation type and creates each annotation through the one of its type
+			const string AnnotationFactory = Pkg + "modifiers/DefaultAnnotationFactory";
+			JavaHost.Define (AnnotationFactory, "setFactoryForAnnotationType", (self, args, sig) => {
+				var byType = self.Value as Dictionary<int, JObject> ?? new Dictionary<int, JObject> ();
+				byType [(int) args [0]] = (JObject) args [1];
+				self.Value = byType;
+				return null;
+			});
+			JavaHost.Define (AnnotationFactory, "createAnnotation", (self, args, sig) =>
+				self.Value is Dictionary<int, JObject> byType && byType.TryGetValue ((int) args [1], out var factory)
+					? JavaHost.Call (factory, "createAnnotation", sig, args [0], args [1])
+					: throw new Java.Lang.Exception ("java.lang.IllegalArgumentException: no factory for annotation type " + args [1]));
 
 			// MultiReadWriteLock: each lock call goes on to every lock of the list it was made with
 			foreach (var method in new [] { "readLock", "readUnlock", "writeLock", "writeUnlock" }) {
