@@ -42,7 +42,7 @@ namespace StandIn
 
 		internal static Dictionary<object, object> NewMap () => new Dictionary<object, object> (KeyComparer);
 
-		static Java.Lang.Exception JavaException (string javaClass, string message) =>
+		internal static Java.Lang.Exception JavaException (string javaClass, string message) =>
 			new Java.Lang.Exception (javaClass + (message == null ? "" : ": " + message));
 
 		// ---- construction ----

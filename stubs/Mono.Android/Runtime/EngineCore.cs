@@ -42,6 +42,8 @@ namespace StandIn
 		// enum constants: (class name + "." + field name) -> object; per class the constant names in ordinal order
 		static readonly Dictionary<string, JObject> staticFields = new Dictionary<string, JObject> (StringComparer.Ordinal);
 		static readonly Dictionary<JClass, List<string>> constantOrder = new Dictionary<JClass, List<string>> ();
+		// the one object a static instance () answers, per class
+		static readonly Dictionary<JClass, JObject> instances = new Dictionary<JClass, JObject> ();
 
 		const long MethodIdBase = 0x5000_0000;
 		const long FieldIdBase = 0x6000_0000;
@@ -328,6 +330,9 @@ namespace StandIn
 			var body = FindBehaviour (cls, name);
 			if (body != null)
 				return body (null, args, sig);
+			// a static instance () that answers its own class: one object of that class, the same each time
+			if (name == "instance" && args.Length == 0 && sig == "()L" + cls.Name + ";")
+				return Instance (cls);
 			lock (Gate)
 				if (Builtins.TryCallStatic (cls, name, sig, args, out var answer))
 					return answer;
@@ -337,6 +342,20 @@ namespace StandIn
 				cls.ClassObject.CallArgs.Add (args);
 			}
 			return Signatures.Default (Signatures.Return (sig));
+		}
+
+		static JObject Instance (JClass cls)
+		{
+			lock (Gate)
+				if (instances.TryGetValue (cls, out var one))
+					return one;
+			var made = NewObject (cls, null);
+			RunInit (made, null, new object [0]);
+			lock (Gate) {
+				if (!instances.ContainsKey (cls))
+					instances.Add (cls, made);
+				return instances [cls];
+			}
 		}
 
 		static bool TryAccessor (JObject self, string name, string sig, object[] args, out object answer)

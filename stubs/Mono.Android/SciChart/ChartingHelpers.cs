@@ -1,10 +1,7 @@
-// Stand-in for Mono.Android and the SciChart Java library (see README and ../shared/DESIGN.md): the objects the Java library hands out (a static instance (), CoordinateCalculatorFactory, DefaultLayoutManager$Builder, DefaultAnnotationFactory) and the Charting utilities (MultiReadWriteLock, DisplayMetricsTransformer, RectUtil, PrimaryAxisPredicate).
+// Stand-in for Mono.Android and the SciChart Java library (see README and ../shared/DESIGN.md): the objects the Java library hands out (CoordinateCalculatorFactory, DefaultLayoutManager$Builder, DefaultAnnotationFactory) and the Charting utilities (MultiReadWriteLock, DisplayMetricsTransformer, RectUtil, PrimaryAxisPredicate).
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using Android.Runtime;
 
 namespace StandIn
 {
@@ -24,8 +21,6 @@ namespace StandIn
 			if (registered)
 				return;
 			registered = true;
-			DataLists.Register ();
-			DefineInstances ();
 
 			// CoordinateCalculatorFactory: a new calculator of the return type over the visible range (and log base) it is given
 			foreach (var name in new [] { "create", "createCategoryCalculator", "createLogarithmicCalculator" })
@@ -58,7 +53,7 @@ namespace StandIn
 			JavaHost.Define (AnnotationFactory, "createAnnotation", (self, args, sig) =>
 				self.Value is Dictionary<int, JObject> byType && byType.TryGetValue ((int) args [1], out var factory)
 					? JavaHost.Call (factory, "createAnnotation", sig, args [0], args [1])
-					: throw new Java.Lang.Exception ("java.lang.IllegalArgumentException: no factory for annotation type " + args [1]));
+					: throw Builtins.JavaException ("java.lang.IllegalArgumentException", "no factory for annotation type " + args [1]));
 
 			// MultiReadWriteLock: each lock call goes on to every lock of the list it was made with
 			foreach (var method in new [] { "readLock", "readUnlock", "writeLock", "writeUnlock" }) {
@@ -79,12 +74,8 @@ namespace StandIn
 
 			// RectUtil.updateRect: the rect spans its two corners (x1, y1) and (x2, y2)
 			JavaHost.Define (Utility + "RectUtil", "updateRect", (self, args, sig) => {
-				var rect = (JObject) args [0];
 				float x1 = (float) args [1], y1 = (float) args [2], x2 = (float) args [3], y2 = (float) args [4];
-				Engine.SetField (rect, "left", (int) Math.Min (x1, x2));
-				Engine.SetField (rect, "top", (int) Math.Min (y1, y2));
-				Engine.SetField (rect, "right", (int) Math.Max (x1, x2));
-				Engine.SetField (rect, "bottom", (int) Math.Max (y1, y2));
+				CoreUtilities.SetRect ((JObject) args [0], Math.Min (x1, x2), Math.Min (y1, y2), Math.Max (x1, x2), Math.Max (y1, y2));
 				return null;
 			});
 
@@ -98,32 +89,6 @@ namespace StandIn
 					self.CallLog.Add ("select" + sig);
 				return false;
 			});
-		}
-
-		// A static instance () that the bindings register as answering an object of its own class answers one object
-		// of that class, the same each time (unless the stand-in already answers it).
-		static void DefineInstances ()
-		{
-			Engine.FindClass (Utility + "Predicates"); // the first class looked up loads the bindings beside the program
-			var names = new List<string> ();
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic && a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))) {
-				Type[] types;
-				try {
-					types = asm.GetTypes ();
-				} catch (ReflectionTypeLoadException e) {
-					types = e.Types.Where (t => t != null).ToArray ();
-				}
-				foreach (var type in types) {
-					string name = Engine.RegisterOf (type)?.Name;
-					if (name != null && type.GetMethods (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-							.Any (m => m.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && r.Name == "instance" && r.Signature == "()L" + name + ";"))
-						names.Add (name);
-				}
-			}
-			foreach (var name in names.Where (n => Engine.FindBehaviour (Engine.FindClass (n), "instance") == null).ToList ()) {
-				JObject one = null;
-				JavaHost.Define (name, "instance", (self, args, sig) => one ?? (one = JavaHost.New (name)));
-			}
 		}
 
 		// The context's display metrics are Android's DisplayMetrics fields on it (density, scaledDensity, xdpi); where the

@@ -115,7 +115,7 @@ namespace StandIn
 				NewList (Items (args [0]).ConvertAll (item => JavaHost.Call ((JObject) args [1], "func", ObjectSig + "Ljava/lang/Object;", item))));
 			JavaHost.Define (cls, "first", (self, args, sig) => {
 				var found = args.Length == 1 ? Items (args [0]) : Matches (args);
-				return found.Count > 0 ? found [0] : throw JavaException ("java.util.NoSuchElementException", "the list has no matching item");
+				return found.Count > 0 ? found [0] : throw Builtins.JavaException ("java.util.NoSuchElementException", "the list has no matching item");
 			});
 			JavaHost.Define (cls, "firstOrDefault", (self, args, sig) => {
 				var found = args.Length == 1 ? Items (args [0]) : Matches (args);
@@ -123,11 +123,11 @@ namespace StandIn
 			});
 			JavaHost.Define (cls, "single", (self, args, sig) => {
 				var found = Matches (args);
-				return found.Count == 1 ? found [0] : throw JavaException ("java.util.NoSuchElementException", "the list has " + found.Count + " matching items, not one");
+				return found.Count == 1 ? found [0] : throw Builtins.JavaException ("java.util.NoSuchElementException", "the list has " + found.Count + " matching items, not one");
 			});
 			JavaHost.Define (cls, "singleOrDefault", (self, args, sig) => {
 				var found = Matches (args);
-				return found.Count <= 1 ? (found.Count == 1 ? found [0] : null) : throw JavaException ("java.lang.IllegalArgumentException", "the list has " + found.Count + " matching items");
+				return found.Count <= 1 ? (found.Count == 1 ? found [0] : null) : throw Builtins.JavaException ("java.lang.IllegalArgumentException", "the list has " + found.Count + " matching items");
 			});
 			JavaHost.Define (cls, "isNullOrEmpty", (self, args, sig) => args [0] == null || Items (args [0]).Count == 0);
 			// safeAdd: adds the item unless the list holds it already
@@ -142,7 +142,7 @@ namespace StandIn
 		// the items of a java.util.List, read through its Java members
 		static List<object> Items (object javaList)
 		{
-			var list = javaList as JObject ?? throw JavaException ("java.lang.NullPointerException", "the list is null");
+			var list = javaList as JObject ?? throw Builtins.JavaException ("java.lang.NullPointerException", "the list is null");
 			int size = (int) JavaHost.Call (list, "size", "()I");
 			var items = new List<object> (size);
 			for (int i = 0; i < size; i++)
@@ -183,10 +183,7 @@ namespace StandIn
 			arg is JObject o && o.Class.IsAssignableTo (((JClass) ((JObject) javaClass).Value).Name);
 
 		// Guard refuses with its message as a java.lang.IllegalArgumentException
-		static Exception Refusal (object message) => JavaException ("java.lang.IllegalArgumentException", JavaHost.Unbox (message) as string);
-
-		static Java.Lang.Exception JavaException (string javaClass, string message) =>
-			new Java.Lang.Exception (javaClass + (message == null ? "" : ": " + message));
+		static Exception Refusal (object message) => Builtins.JavaException ("java.lang.IllegalArgumentException", JavaHost.Unbox (message) as string);
 
 		static void RegisterViewUtil ()
 		{
@@ -200,12 +197,7 @@ namespace StandIn
 			// getBoundsRelativeTo (view, relativeTo, Rect or RectF bounds): the view's bounds in relativeTo's coordinates
 			JavaHost.Define (cls, "getBoundsRelativeTo", (self, args, sig) => {
 				var (left, top, right, bottom) = Bounds ((JObject) args [0], ViewOf (args [1]));
-				var rect = (JObject) args [2];
-				bool floats = rect.Class.Name == "android/graphics/RectF";
-				rect.Fields ["left"] = floats ? (object) left : (int) left;
-				rect.Fields ["top"] = floats ? (object) top : (int) top;
-				rect.Fields ["right"] = floats ? (object) right : (int) right;
-				rect.Fields ["bottom"] = floats ? (object) bottom : (int) bottom;
+				SetRect ((JObject) args [2], left, top, right, bottom);
 				return true;
 			});
 			// translatePoint (view, PointF point, relativeTo): the point, in the view's coordinates, moved into relativeTo's
@@ -216,6 +208,18 @@ namespace StandIn
 				point.Fields ["y"] = (point.Fields.TryGetValue ("y", out var y) ? Convert.ToSingle (y) : 0f) + top;
 				return true;
 			});
+		}
+
+		// an android.graphics.Rect (whole numbers, cut off) or RectF spanning left, top, right, bottom
+		internal static void SetRect (JObject rect, float left, float top, float right, float bottom)
+		{
+			bool floats = rect.Class.Name == "android/graphics/RectF";
+			lock (Engine.Gate) {
+				rect.Fields ["left"] = floats ? (object) left : (int) left;
+				rect.Fields ["top"] = floats ? (object) top : (int) top;
+				rect.Fields ["right"] = floats ? (object) right : (int) right;
+				rect.Fields ["bottom"] = floats ? (object) bottom : (int) bottom;
+			}
 		}
 
 		// a View, or the view of an IHitTestable
